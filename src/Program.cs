@@ -1,0 +1,20 @@
+#region UsingStatements
+#endregion
+
+namespace Invasion_One
+{
+    static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        static void Main(string[] args)
+        {
+            // The using block disposes the game once Run returns.
+            using (God game = new God())
+            {
+                game.Run();
+            }
+        }
+    }
+}

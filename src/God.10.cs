@@ -28,9 +28,9 @@ namespace Invasion_One
 			// Draw the planet's second image on top, faded in by planetAlpha.
 			if (planetAlpha > 0)
 				if (aspectSelect == 0)
-					spriteBatch.Draw(gfxPlanet, new Microsoft.Xna.Framework.Vector2(192, 448 + planetY), new Microsoft.Xna.Framework.Rectangle(0, 320, 640, 320), new Microsoft.Xna.Framework.Color(255, 255, 255, planetAlpha), 0, Microsoft.Xna.Framework.Vector2.Zero, 1, Microsoft.Xna.Framework.Graphics.SpriteEffects.None, 0.3f);
+					spriteBatch.Draw(gfxPlanet, new Microsoft.Xna.Framework.Vector2(192, 448 + planetY), new Microsoft.Xna.Framework.Rectangle(0, 320, 640, 320), new Microsoft.Xna.Framework.Color(255, 255, 255, (int)planetAlpha), 0, Microsoft.Xna.Framework.Vector2.Zero, 1, Microsoft.Xna.Framework.Graphics.SpriteEffects.None, 0.3f);
 				else
-					spriteBatch.Draw(gfxPlanet, new Microsoft.Xna.Framework.Vector2(320, 400 + planetY), new Microsoft.Xna.Framework.Rectangle(0, 320, 640, 320), new Microsoft.Xna.Framework.Color(255, 255, 255, planetAlpha), 0, Microsoft.Xna.Framework.Vector2.Zero, 1, Microsoft.Xna.Framework.Graphics.SpriteEffects.None, 0.3f);
+					spriteBatch.Draw(gfxPlanet, new Microsoft.Xna.Framework.Vector2(320, 400 + planetY), new Microsoft.Xna.Framework.Rectangle(0, 320, 640, 320), new Microsoft.Xna.Framework.Color(255, 255, 255, (int)planetAlpha), 0, Microsoft.Xna.Framework.Vector2.Zero, 1, Microsoft.Xna.Framework.Graphics.SpriteEffects.None, 0.3f);
 
 			// Draw saucer attack.
 			spriteBatch.Draw(gfxSaucer, saucer0XY, new Microsoft.Xna.Framework.Rectangle(0, saucer0Frame * 32, 128, 32), Microsoft.Xna.Framework.Color.White, 0, Microsoft.Xna.Framework.Vector2.Zero, saucer0Scale / 100, Microsoft.Xna.Framework.Graphics.SpriteEffects.None, 0.5f + (saucer0Scale / 1000));
@@ -62,11 +62,11 @@ namespace Invasion_One
 
 			// Draw black flash.
 			if (bufferAlpha > 0)
-				spriteBatch.Draw(gfxBuffer, new Microsoft.Xna.Framework.Vector2(graphics.PreferredBackBufferWidth / 2, graphics.PreferredBackBufferHeight / 2), null, new Microsoft.Xna.Framework.Color(0, 0, 0, bufferAlpha), 0, new Microsoft.Xna.Framework.Vector2(gfxBuffer.Width / 2, gfxBuffer.Height / 2), 1, Microsoft.Xna.Framework.Graphics.SpriteEffects.None, 0.975f);
+				spriteBatch.Draw(gfxBuffer, new Microsoft.Xna.Framework.Vector2(graphics.PreferredBackBufferWidth / 2, graphics.PreferredBackBufferHeight / 2), null, new Microsoft.Xna.Framework.Color(0, 0, 0, (int)bufferAlpha), 0, new Microsoft.Xna.Framework.Vector2(gfxBuffer.Width / 2, gfxBuffer.Height / 2), 1, Microsoft.Xna.Framework.Graphics.SpriteEffects.None, 0.975f);
 
 			// Fade to black.
 			if (finalAlpha > 0)
-				spriteBatch.Draw(gfxBuffer, new Microsoft.Xna.Framework.Vector2(graphics.PreferredBackBufferWidth / 2, graphics.PreferredBackBufferHeight / 2), null, new Microsoft.Xna.Framework.Color(0, 0, 0, finalAlpha), 0, new Microsoft.Xna.Framework.Vector2(gfxBuffer.Width / 2, gfxBuffer.Height / 2), 1, Microsoft.Xna.Framework.Graphics.SpriteEffects.None, 0.975f);
+				spriteBatch.Draw(gfxBuffer, new Microsoft.Xna.Framework.Vector2(graphics.PreferredBackBufferWidth / 2, graphics.PreferredBackBufferHeight / 2), null, new Microsoft.Xna.Framework.Color(0, 0, 0, (int)finalAlpha), 0, new Microsoft.Xna.Framework.Vector2(gfxBuffer.Width / 2, gfxBuffer.Height / 2), 1, Microsoft.Xna.Framework.Graphics.SpriteEffects.None, 0.975f);
 		}
 	}
 }

@@ -5,7 +5,6 @@ using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
-using Microsoft.Xna.Framework.Net;
 using Microsoft.Xna.Framework.Storage;
 
 namespace Invasion_One
@@ -130,7 +129,7 @@ namespace Invasion_One
                             // the quit prompt.
                             if (quitGame)
                             {
-                                spriteBatch.Draw(gfxBuffer, Vector2.Zero, null, new Color(0, 0, 0, fadeAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 1f);
+                                spriteBatch.Draw(gfxBuffer, Vector2.Zero, null, new Color(0, 0, 0, (int)fadeAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 1f);
                             }
                         }
                     }
@@ -217,7 +216,7 @@ namespace Invasion_One
 
                         if (quitGame)
                         {
-                            spriteBatch.Draw(gfxBuffer, Vector2.Zero, null, new Color(0, 0, 0, fadeAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 1f);
+                            spriteBatch.Draw(gfxBuffer, Vector2.Zero, null, new Color(0, 0, 0, (int)fadeAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 1f);
                         }
                     }
                 }
@@ -231,7 +230,7 @@ namespace Invasion_One
 
                     // Depth 0.975 puts this darkening above the HUD and pause art but under the
                     // full fade at depth 1.
-                    spriteBatch.Draw(gfxBuffer, new Vector2(graphics.PreferredBackBufferWidth / 2, graphics.PreferredBackBufferHeight / 2), null, new Color(0, 0, 0, bufferAlpha), 0f, new Vector2(gfxBuffer.Width / 2, gfxBuffer.Height / 2), 1f, SpriteEffects.None, 0.975f);
+                    spriteBatch.Draw(gfxBuffer, new Vector2(graphics.PreferredBackBufferWidth / 2, graphics.PreferredBackBufferHeight / 2), null, new Color(0, 0, 0, (int)bufferAlpha), 0f, new Vector2(gfxBuffer.Width / 2, gfxBuffer.Height / 2), 1f, SpriteEffects.None, 0.975f);
                 }
 
                 if (txtAlpha > 0)
@@ -274,14 +273,14 @@ namespace Invasion_One
                     // the frame only if the sheet is 519 wide and each frame is 1/8 of its height,
                     // i.e. 8 frames of 69 giving 552.
                     spriteBatch.Draw(gfxGameOver, new Vector2(graphics.PreferredBackBufferWidth / 2, graphics.PreferredBackBufferHeight / 2),
-                        new Rectangle(0, flameFrame * 69, 519, 69), new Color(255, 255, 255, gameOverAlpha), 0f, new Vector2(gfxGameOver.Width / 2, gfxGameOver.Height / 16), 1f, SpriteEffects.None, 0.95f);
+                        new Rectangle(0, flameFrame * 69, 519, 69), new Color(255, 255, 255, (int)gameOverAlpha), 0f, new Vector2(gfxGameOver.Width / 2, gfxGameOver.Height / 16), 1f, SpriteEffects.None, 0.95f);
                 }
 
                 // Depth 1 is the top layer, so a fade covers every other overlay element, the
                 // game-over banner included.
                 if (fadeAlpha > 0)
                 {
-                    spriteBatch.Draw(gfxBuffer, new Vector2(graphics.PreferredBackBufferWidth / 2, graphics.PreferredBackBufferHeight / 2), null, new Color(0, 0, 0, fadeAlpha), 0f, new Vector2(gfxBuffer.Width / 2, gfxBuffer.Height / 2), 1f, SpriteEffects.None, 1f);
+                    spriteBatch.Draw(gfxBuffer, new Vector2(graphics.PreferredBackBufferWidth / 2, graphics.PreferredBackBufferHeight / 2), null, new Color(0, 0, 0, (int)fadeAlpha), 0f, new Vector2(gfxBuffer.Width / 2, gfxBuffer.Height / 2), 1f, SpriteEffects.None, 1f);
                 }
 
                 // "None" is the only value that means no hint. Unknown strings also draw nothing,

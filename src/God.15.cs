@@ -22,7 +22,7 @@ namespace Invasion_One
             spriteBatch.Draw(gfxSmoke,
                 new Vector2(graphics.PreferredBackBufferWidth / 2, graphics.PreferredBackBufferHeight / 2 + smokeY_A), 
                 null, 
-                new Color(255, 255, 255, titleAlpha), 
+                new Color(255, 255, 255, (int)titleAlpha), 
                 0, 
                 new Vector2(gfxSmoke.Width / 2, gfxSmoke.Height / 2), 
                 1.0f, 
@@ -32,7 +32,7 @@ namespace Invasion_One
             spriteBatch.Draw(gfxSmoke,
                 new Vector2(graphics.PreferredBackBufferWidth / 2, graphics.PreferredBackBufferHeight / 2 + smokeY_B), 
                 null, 
-                new Color(255, 255, 255, titleAlpha), 
+                new Color(255, 255, 255, (int)titleAlpha), 
                 0, 
                 new Vector2(gfxSmoke.Width / 2, gfxSmoke.Height / 2), 
                 1.0f, 
@@ -54,7 +54,7 @@ namespace Invasion_One
                 {
                     // Only this variant takes textAlpha, so it is the one that fades in or out
                     // over the others.
-                    spriteBatch.Draw(gfxNowLoading_C, new Vector2(graphics.PreferredBackBufferWidth / 2, graphics.PreferredBackBufferHeight / 2), new Rectangle(0, textFrame_A * 22, 224, 22), new Color(255, 255, 255, textAlpha), 0, new Vector2(gfxNowLoading_C.Width / 2, gfxNowLoading_C.Height / 16), 1.0f, SpriteEffects.None, 1);  
+                    spriteBatch.Draw(gfxNowLoading_C, new Vector2(graphics.PreferredBackBufferWidth / 2, graphics.PreferredBackBufferHeight / 2), new Rectangle(0, textFrame_A * 22, 224, 22), new Color(255, 255, 255, (int)textAlpha), 0, new Vector2(gfxNowLoading_C.Width / 2, gfxNowLoading_C.Height / 16), 1.0f, SpriteEffects.None, 1);  
                 }
             }
             else

@@ -30,8 +30,8 @@ namespace Invasion_One
             // The origin is the texture's centre, so each smoke layer is centred on screen and
             // moved up or down only by its own Y offset. Both layers share titleAlpha, so they
             // fade together.
-            spriteBatch.Draw(gfxSmoke, new Vector2(graphics.PreferredBackBufferWidth / 2, graphics.PreferredBackBufferHeight / 2 + smokeY_A), null, new Color(255, 255, 255, titleAlpha), 0f, new Vector2(gfxSmoke.Width / 2, gfxSmoke.Height / 2), 1, SpriteEffects.None, 0);
-            spriteBatch.Draw(gfxSmoke, new Vector2(graphics.PreferredBackBufferWidth / 2, graphics.PreferredBackBufferHeight / 2 + smokeY_B), null, new Color(255, 255, 255, titleAlpha), 0f, new Vector2(gfxSmoke.Width / 2, gfxSmoke.Height / 2), 1, SpriteEffects.None, 0);
+            spriteBatch.Draw(gfxSmoke, new Vector2(graphics.PreferredBackBufferWidth / 2, graphics.PreferredBackBufferHeight / 2 + smokeY_A), null, new Color(255, 255, 255, (int)titleAlpha), 0f, new Vector2(gfxSmoke.Width / 2, gfxSmoke.Height / 2), 1, SpriteEffects.None, 0);
+            spriteBatch.Draw(gfxSmoke, new Vector2(graphics.PreferredBackBufferWidth / 2, graphics.PreferredBackBufferHeight / 2 + smokeY_B), null, new Color(255, 255, 255, (int)titleAlpha), 0f, new Vector2(gfxSmoke.Width / 2, gfxSmoke.Height / 2), 1, SpriteEffects.None, 0);
 
         }
         #endregion

@@ -14,22 +14,6 @@ namespace Invasion_One
 	/// </summary>
 	public partial class God : Game
 	{
-		bool confirmation;
-		bool failedPurchase;
-		bool invasionOneToggle, lightToggle, ruinsToggle, creditToggle, flameToggle, incoming, solidToggle;
-		byte lightTimer, messageAlpha, titleAlpha;
-		byte ruinsFrame_A, ruinsFrame_B, ruinsFrame_C, ruinsFrame_D, ruinsFrame_E, ruinsFrame_F, ruinsFrame_G, ruinsFrame_H, ruinsFrame_I, ruinsFrame_J, ruinsFrame_K, ruinsFrame_L, ruinsFrame_M, ruinsFrame_N, ruinsFrame_O, ruinsFrame_P, ruinsFrame_Q, ruinsFrame_R, ruinsFrame_S, ruinsFrame_T, ruinsFrame_U, ruinsFrame_V, ruinsFrame_W, ruinsFrame_X, invasionOneFrame_X, invasionOneFrame_Y, ruinsFrame_Y, ruinsFrame_Z, ruinsFrame_AA, ruinsFrame_AB, ruinsTimer, bufferAlpha, ruinsFrame_AC, ruinsFrame_AD, ruinsFrame_AE, ruinsFrame_AF, ruinsFrame_AG, creditPhase, creditTimer, flameAlpha, flameFrame, breakFrame, buffering;
-		float gameScale, sfxVolume;
-		GamePadState playerPrevious;
-		GraphicsDeviceManager graphics;
-		int ruinsX, smokeY_A, smokeY_B, textX_A, textX_B, textY_A;
-		PlayerIndex playerInput;
-		Random diceRoll;
-		ScreenState screenState;
-		SoundEffect sfxFlare;
-		SpriteBatch spriteBatch;
-		string titlePhase, previousScreen;
-		Vector2 cameraXY;
 
 		/// <summary>
 		/// Draws the proper game screen based on screenState.

@@ -101,7 +101,7 @@ namespace Invasion_One
                 // Drawn last and at layer depth 1, above everything else at 0.95, and only while
                 // bufferAlpha is positive. The black tint's alpha comes from bufferAlpha, so the
                 // overlay fades as that value drops to zero.
-                spriteBatch.Draw(gfxBuffer, new Vector2((graphics.PreferredBackBufferWidth/2), (graphics.PreferredBackBufferHeight/2)), null, new Color(0, 0, 0, bufferAlpha), 0f, new Vector2( (gfxBuffer.Width / 2), (gfxBuffer.Height / 2) ), 1f, SpriteEffects.None, 1f);
+                spriteBatch.Draw(gfxBuffer, new Vector2((graphics.PreferredBackBufferWidth/2), (graphics.PreferredBackBufferHeight/2)), null, new Color(0, 0, 0, (int)bufferAlpha), 0f, new Vector2( (gfxBuffer.Width / 2), (gfxBuffer.Height / 2) ), 1f, SpriteEffects.None, 1f);
             }
         }
     }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Runtime.InteropServices;
@@ -8,7 +9,7 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Input;
 using Invasion_One;
 
-// One game runs at a time: each test owns the window, the pad and the audio device.
+// One game runs at a time: each owns the display, its pad and the audio device.
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Saucer.Tests
@@ -28,41 +29,75 @@ namespace Saucer.Tests
         public const int A = 0, B = 1, X = 2, Y = 3, Start = 6, LeftStick = 7, RightStick = 8, Up = 11, Down = 12, Left = 13, Right = 14;
         public const int LeftX = 0, LeftY = 1, RightX = 2, RightY = 3, TriggerRight = 5;
 
-        public static readonly string SaveFolder = Path.Combine(Path.GetTempPath(), "saucer-tests-" + Environment.ProcessId);
-
-        static Play()
-        {
-            // The storage stand-in keeps its device under the local application data folder.
-            Environment.SetEnvironmentVariable("XDG_DATA_HOME", SaveFolder);
-        }
+        /// <summary>The storage stand-in's save file in this game process (under XDG_DATA_HOME).</summary>
+        public static string SaveFile { get { return Path.Combine(Environment.GetEnvironmentVariable("XDG_DATA_HOME"), "Saucer", "Invasion One", "IOSave.sav"); } }
 
         public readonly God God;
         public int Frame;
         readonly Stack<IEnumerator> steps = new Stack<IEnumerator>();
         IntPtr pad;
         Exception failure;
-        bool finished;
+        bool finished, exitExpected;
 
-        Play(God god, Func<Play, IEnumerable> script) : base(god)
+        Play(God god) : base(god) { God = god; }
+
+        /// <summary>
+        /// Runs the script against a fresh game in a process of its own, since a second game in one
+        /// process crashes the GL driver. The script must be a static method or a lambda that
+        /// captures nothing. Games given the same save folder share the storage stand-in's device.
+        /// </summary>
+        public static void Run(Func<Play, IEnumerable> script, string saveFolder = null)
         {
-            God = god;
-            steps.Push(script(this).GetEnumerator());
+            MethodInfo method = script.Method;
+            if (script.Target != null && method.DeclaringType.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Length > 0)
+                throw new ArgumentException("a script that captures variables cannot cross to the game process");
+            ProcessStartInfo start = new ProcessStartInfo("dotnet") { RedirectStandardError = true, RedirectStandardOutput = true };
+            foreach (string arg in new[] { typeof(Play).Assembly.Location, method.DeclaringType.AssemblyQualifiedName, method.Name })
+                start.ArgumentList.Add(arg);
+            start.Environment["XDG_DATA_HOME"] = saveFolder ?? Directory.CreateTempSubdirectory("saucer-tests-").FullName;
+            using (Process game = Process.Start(start))
+            {
+                game.OutputDataReceived += (sender, line) => { };
+                game.BeginOutputReadLine();
+                string errors = game.StandardError.ReadToEnd();
+                if (!game.WaitForExit(600000)) { game.Kill(true); throw new TimeoutException("the game ran for over ten minutes"); }
+                if (game.ExitCode != 0) throw new Xunit.Sdk.XunitException(errors);
+            }
         }
 
-        /// <summary>Runs a fresh game through the script; fails if the script throws or the game ends first.</summary>
-        public static void Run(Func<Play, IEnumerable> script, Action<Play> setUp = null)
+        /// <summary>The game process: runs one script, named by its type and method, as Program.Main runs the game.</summary>
+        static int Main(string[] args)
         {
-            using (God god = new God())
+            MethodInfo method = Type.GetType(args[0]).GetMethod(args[1], BindingFlags.Static | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            object target = method.IsStatic ? null : Activator.CreateInstance(method.DeclaringType, true);
+            try
             {
-                Play play = new Play(god, script);
-                god.IsFixedTimeStep = false;
-                play.Field<GraphicsDeviceManager>("graphics").SynchronizeWithVerticalRetrace = false;
-                god.Components.Add(play);
-                if (setUp != null) setUp(play);
-                god.Run();
-                if (play.failure != null) throw new Exception("script failed at frame " + play.Frame + " on " + play.Screen, play.failure);
-                if (!play.finished) throw new Exception("the game ended at frame " + play.Frame + " on " + play.Screen + " before the script did");
+                using (God god = new God())
+                {
+                    Play play = new Play(god);
+                    play.steps.Push(((IEnumerable)method.Invoke(target, new object[] { play })).GetEnumerator());
+                    god.IsFixedTimeStep = false;
+                    play.Field<GraphicsDeviceManager>("graphics").SynchronizeWithVerticalRetrace = false;
+                    god.Components.Add(play);
+                    god.Run();
+                    if (play.failure != null) throw new Exception("script failed at frame " + play.Frame + " on " + play.Screen, play.failure);
+                    if (!play.finished && !play.exitExpected) throw new Exception("the game ended at frame " + play.Frame + " on " + play.Screen + " before the script did");
+                    if (play.finished && play.exitExpected) throw new Exception("the game did not end");
+                }
+                return 0;
             }
+            catch (Exception e)
+            {
+                Console.Error.WriteLine(e);
+                return 1;
+            }
+        }
+
+        /// <summary>The script's last step: the game itself must end the run.</summary>
+        public IEnumerable ExpectExit(int frames)
+        {
+            exitExpected = true;
+            yield return Wait(frames);
         }
 
         public override void Update(GameTime gameTime)
@@ -132,6 +167,27 @@ namespace Saucer.Tests
             yield return Until(() => Screen == "Title" && Phase == "Start" && Field<bool>("textToggle_A"), 3000, "the title's Start prompt");
             yield return Press(Start);
             yield return Until(() => Phase == "Display", 1000, "the Display phase");
+        }
+
+        /// <summary>From the start, through Display (A keeps 4:3), the logo and storage, to the menu taking input.</summary>
+        public IEnumerable ToMenu()
+        {
+            yield return ToDisplay();
+            yield return Until(() => Field<bool>("textToggle_A"), 1000, "the Display prompt");
+            yield return Press(A);
+            yield return Until(() => Phase == "Menu" && Field<bool>("textToggle_A") && !Field<bool>("transition"), 3000, "the menu");
+        }
+
+        /// <summary>Play from the menu, B skips the intro, the saucer lands and the rules pause is resumed.</summary>
+        public IEnumerable ToGame()
+        {
+            yield return ToMenu();
+            yield return Press(A);
+            yield return Until(() => Screen == "Intro", 1000, "the intro");
+            yield return Press(B);
+            yield return Until(() => Screen == "Game", 1000, "the game");
+            yield return Until(() => Field<Vector2>("saucerXY").Y == 128, 600, "the saucer's landing");
+            if (Field<bool>("paused")) yield return Press(Start);
         }
     }
 }

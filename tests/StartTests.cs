@@ -10,10 +10,10 @@ namespace Saucer.Tests
         [Fact]
         public void LoadsEveryAssetThenStartPicksThePad()
         {
-            Play.Run(p => Script(p));
+            Play.Run(LoadAndPickThePad);
         }
 
-        static IEnumerable Script(Play p)
+        static IEnumerable LoadAndPickThePad(Play p)
         {
             Assert.Equal("NowLoading", p.Screen);
             yield return p.Until(() => p.Screen == "Title", 3000, "the title");

@@ -8,6 +8,7 @@ using System.Runtime.InteropServices;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Input;
 using Invasion_One;
+using Xunit;
 
 // One game runs at a time: each owns the display, its pad and the audio device.
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
@@ -176,6 +177,15 @@ namespace Saucer.Tests
             yield return Until(() => Field<bool>("textToggle_A"), 1000, "the Display prompt");
             yield return Press(A);
             yield return Until(() => Phase == "Menu" && Field<bool>("textToggle_A") && !Field<bool>("transition"), 3000, "the menu");
+        }
+
+        /// <summary>The save screen writes the table, A dismisses its Saved notice, and High Scores follows.</summary>
+        public IEnumerable Saved()
+        {
+            yield return Until(() => Field<byte>("storagePhase") == 2 && Field<byte>("messageAlpha") == 255, 1500, "the Saved notice");
+            Assert.True(File.Exists(SaveFile));
+            yield return Press(A);
+            yield return Until(() => Screen == "HighScores", 200, "the high scores");
         }
 
         /// <summary>Play from the menu, B skips the intro, the saucer lands and the rules pause is resumed.</summary>

@@ -50,7 +50,7 @@ namespace Saucer.Tests
         }
 
         [Fact]
-        public void JumpInTrialLeadsToTheBreak()
+        public void JumpInTrialLeadsToTheBreakAndBackToTheTitle()
         {
             Play.Run(JumpToTheBreak);
         }
@@ -78,6 +78,17 @@ namespace Saucer.Tests
         {
             yield return p.ToGame();
             yield return Jump(p, "Break");
+            yield return p.Until(() => p.Field<byte>("buffering") == 1, 400, "the purchase prompt");
+            yield return p.Press(Play.X);
+            Assert.True(Guide.IsTrialMode);
+            Assert.False(p.Field<bool>("failedPurchase"));
+            yield return p.Press(Play.B);
+            Assert.True(p.Field<bool>("confirmation"));
+            yield return p.Press(Play.A);
+            yield return p.Until(() => p.Screen == "Title", 200, "the title");
+            yield return p.Until(() => p.Phase == "Menu" && p.Field<bool>("textToggle_A") && !p.Field<bool>("transition"), 1000, "the menu");
+            yield return p.Press(Play.Down);
+            Assert.Equal(1, p.Field<byte>("titleSelect"));
         }
 
         static IEnumerable JumpThroughLevels(Play p)

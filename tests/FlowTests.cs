@@ -1,0 +1,99 @@
+using System;
+using System.Collections;
+using System.IO;
+using Microsoft.Xna.Framework.GamerServices;
+using Xunit;
+
+namespace Saucer.Tests
+{
+    public class FlowTests
+    {
+        /// <summary>B is read once the High Scores flame has faded in and out.</summary>
+        static IEnumerable ScoresToTitle(Play p)
+        {
+            yield return p.Until(() => p.Field<bool>("flameToggle") && p.Field<byte>("flameAlpha") == 0, 300, "the table to settle");
+            yield return p.Press(Play.B);
+            yield return p.Until(() => p.Screen == "Title", 300, "the title");
+        }
+
+        [Fact]
+        public void PauseResumesAndQuitsToTheTitle()
+        {
+            Play.Run(PauseAndQuit);
+        }
+
+        static IEnumerable PauseAndQuit(Play p)
+        {
+            yield return p.ToGame();
+            yield return p.Press(Play.Start);
+            Assert.True(p.Field<bool>("paused"));
+            yield return p.Press(Play.Start);
+            Assert.False(p.Field<bool>("paused"));
+            yield return p.Press(Play.Start);
+            yield return p.Press(Play.B);
+            Assert.True(p.Field<bool>("confirmation"));
+            yield return p.Press(Play.B);
+            Assert.False(p.Field<bool>("confirmation"));
+            Assert.True(p.Field<bool>("paused"));
+            yield return p.Press(Play.B);
+            yield return p.Press(Play.A);
+            yield return p.Until(() => p.Screen == "Title", 400, "the title");
+            Assert.Equal("Title", p.Phase);
+            Assert.False(p.Field<bool>("paused"));
+        }
+
+        [Fact]
+        public void GameOverRanksTheScoreSavesItAndAFreshStartLoadsIt()
+        {
+            string saves = Directory.CreateTempSubdirectory("saucer-tests-").FullName;
+            Play.Run(GameOver, saves);
+            Play.Run(LoadSavedScores, saves);
+        }
+
+        static IEnumerable GameOver(Play p)
+        {
+            yield return p.ToGame();
+            p.Set("total_Percent", 90);
+            p.Set("hull", 0);
+            yield return p.Until(() => p.Screen == "Storage_Saving", 800, "the save screen");
+            Assert.Equal(Environment.UserName, p.Field<string>("name_1st"));
+            Assert.Equal(90, p.Field<int>("score_1st"));
+            Assert.Equal("Stormcrow", p.Field<string>("name_2nd"));
+            Assert.Equal(87, p.Field<int>("score_2nd"));
+            Assert.Equal(23, p.Field<int>("score_9th"));
+            yield return p.Saved();
+            yield return ScoresToTitle(p);
+        }
+
+        static IEnumerable LoadSavedScores(Play p)
+        {
+            yield return p.ToDisplay();
+            yield return p.Until(() => p.Field<bool>("textToggle_A"), 1000, "the Display prompt");
+            yield return p.Press(Play.A);
+            yield return p.Until(() => p.Phase == "Loaded", 2000, "the Loaded notice");
+            Assert.Equal(Environment.UserName, p.Field<string>("name_1st"));
+            Assert.Equal(90, p.Field<int>("score_1st"));
+            Assert.Equal(23, p.Field<int>("score_9th"));
+        }
+
+        [Fact]
+        public void JumpOutOfTheLastLevelWinsThroughEndingCreditsAndSaving()
+        {
+            Play.Run(Win);
+        }
+
+        static IEnumerable Win(Play p)
+        {
+            Guide.IsTrialMode = false;
+            yield return p.ToGame();
+            p.Set("gameLevel", 3);
+            p.Set("damage_Percent", p.Field<int>("level_Percent"));
+            yield return p.Press(Play.LeftStick, Play.RightStick);
+            yield return p.Until(() => p.Screen == "Ending", 1000, "the ending");
+            yield return p.Until(() => p.Screen == "Credits", 5000, "the credits");
+            yield return p.Until(() => p.Screen == "Storage_Saving", 10000, "the save screen");
+            yield return p.Saved();
+            yield return ScoresToTitle(p);
+        }
+    }
+}

@@ -9,9 +9,18 @@ namespace Microsoft.Xna.Framework.Storage
 {
     public sealed class StorageDevice
     {
-        static readonly string root = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "Saucer");
+        static readonly string root = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.DoNotVerify), "Saucer");
 
-        public bool IsConnected { get { return Directory.Exists(root) || Directory.CreateDirectory(root).Exists; } }
+        // The device is connected while its folder exists or can be made.
+        public bool IsConnected
+        {
+            get
+            {
+                try { return Directory.CreateDirectory(root).Exists; }
+                catch (IOException) { return false; }
+                catch (UnauthorizedAccessException) { return false; }
+            }
+        }
 
         public long FreeSpace { get { Directory.CreateDirectory(root); return new DriveInfo(Path.GetFullPath(root)).AvailableFreeSpace; } }
 

@@ -77,6 +77,27 @@ namespace Saucer.Tests
         }
 
         [Fact]
+        public void UnreachableStorageShowsNotConnectedAndBGoesOn()
+        {
+            // The device's folder would lie under a plain file, so it can never be made.
+            string file = Path.GetTempFileName();
+            Play.Run(NotConnected, Path.Combine(file, "data"));
+        }
+
+        static IEnumerable NotConnected(Play p)
+        {
+            yield return p.ToDisplay();
+            yield return p.Until(() => p.Field<bool>("textToggle_A"), 1000, "the Display prompt");
+            yield return p.Press(Play.A);
+            yield return p.Until(() => p.Field<bool>("notConnected"), 2000, "the Not Connected notice");
+            yield return p.Press(Play.A);
+            yield return p.Until(() => p.Field<bool>("notConnected"), 100, "the retry's Not Connected notice");
+            yield return p.Press(Play.B);
+            yield return p.Until(() => p.Phase == "Menu", 1000, "the menu");
+            Assert.Equal(87, p.Field<int>("score_1st"));
+        }
+
+        [Fact]
         public void JumpOutOfTheLastLevelWinsThroughEndingCreditsAndSaving()
         {
             Play.Run(Win);

@@ -150,6 +150,13 @@ namespace Saucer.Tests
             yield return null; yield return null;
         }
 
+        /// <summary>Presses a button, then waits out the menus' repeat delay (menuJump).</summary>
+        public IEnumerable Move(int button)
+        {
+            yield return Press(button);
+            yield return Until(() => Field<byte>("menuJump") == 0, 20, "the cursor delay");
+        }
+
         /// <summary>Waits until the condition holds; fails after the given number of frames.</summary>
         public IEnumerable Until(Func<bool> condition, int frames, string what)
         {
@@ -177,6 +184,15 @@ namespace Saucer.Tests
             yield return Until(() => Field<bool>("textToggle_A"), 1000, "the Display prompt");
             yield return Press(A);
             yield return Until(() => Phase == "Menu" && Field<bool>("textToggle_A") && !Field<bool>("transition"), 3000, "the menu");
+        }
+
+        /// <summary>Moves the menu cursor to an entry with Down presses and opens it with A.</summary>
+        public IEnumerable Open(int entry, string screen)
+        {
+            for (int i = 0; i < entry; i++) yield return Move(Down);
+            Assert.Equal(entry, Field<byte>("titleSelect"));
+            yield return Press(A);
+            yield return Until(() => Screen == screen, 1000, screen);
         }
 
         /// <summary>The save screen writes the table, A dismisses its Saved notice, and High Scores follows.</summary>

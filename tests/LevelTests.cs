@@ -50,6 +50,28 @@ namespace Saucer.Tests
         }
 
         [Fact]
+        public void DestroyingOneHalfOfACarWrecksAndScoresBoth()
+        {
+            Play.Run(WreckACar);
+        }
+
+        static IEnumerable WreckACar(Play p)
+        {
+            yield return p.ToGame();
+            Level[] level = p.Field<Level[]>("level");
+            Level front = level.First(t => t.name.StartsWith("Car ") && t.name.EndsWith(" 1/2"));
+            Level back = level[front.trigger];
+            Assert.Same(front, level[back.trigger]);
+            // Over the car's front half, firing straight down.
+            p.Set("saucerXY", new Vector2(front.position.X + 16 - 64, 128));
+            p.Axis(Play.RightY, 32767);
+            p.Axis(Play.TriggerRight, 32767);
+            yield return p.Until(() => !front.alive, 600, "the car's fall");
+            Assert.False(back.alive);
+            Assert.Equal(front.maxHealth + back.maxHealth, p.Field<int>("level_Damage"));
+        }
+
+        [Fact]
         public void JumpInTrialLeadsToTheBreakAndBackToTheTitle()
         {
             Play.Run(JumpToTheBreak);

@@ -8,10 +8,9 @@ namespace Saucer.Tests
 {
     public class FlowTests
     {
-        /// <summary>B is read once the High Scores flame has faded in and out.</summary>
         static IEnumerable ScoresToTitle(Play p)
         {
-            yield return p.Until(() => p.Field<bool>("flameToggle") && p.Field<byte>("flameAlpha") == 0, 300, "the table to settle");
+            yield return p.Until(() => p.Settled, 300, "the table to settle");
             yield return p.Press(Play.B);
             yield return p.Until(() => p.Screen == "Title", 300, "the title");
         }
@@ -68,7 +67,6 @@ namespace Saucer.Tests
         static IEnumerable LoadSavedScores(Play p)
         {
             yield return p.ToDisplay();
-            yield return p.Until(() => p.Field<bool>("textToggle_A"), 1000, "the Display prompt");
             yield return p.Press(Play.A);
             yield return p.Until(() => p.Phase == "Loaded", 2000, "the Loaded notice");
             Assert.Equal(Environment.UserName, p.Field<string>("name_1st"));
@@ -87,7 +85,6 @@ namespace Saucer.Tests
         static IEnumerable NotConnected(Play p)
         {
             yield return p.ToDisplay();
-            yield return p.Until(() => p.Field<bool>("textToggle_A"), 1000, "the Display prompt");
             yield return p.Press(Play.A);
             yield return p.Until(() => p.Field<bool>("notConnected"), 2000, "the Not Connected notice");
             yield return p.Press(Play.A);

@@ -169,19 +169,22 @@ namespace Saucer.Tests
 
         public IEnumerable Wait(int frames) { for (int i = 0; i < frames; i++) yield return null; }
 
-        /// <summary>Start and load, then press Start on the pad: the title's Display phase.</summary>
+        /// <summary>Start and load, then press Start on the pad: the title's Display phase, taking input.</summary>
         public IEnumerable ToDisplay()
         {
             yield return Until(() => Screen == "Title" && Phase == "Start" && Field<bool>("textToggle_A"), 3000, "the title's Start prompt");
             yield return Press(Start);
             yield return Until(() => Phase == "Display", 1000, "the Display phase");
+            yield return Until(() => Field<bool>("textToggle_A"), 1000, "the Display prompt");
         }
+
+        /// <summary>High Scores and Options read the pad once their flame has come up and gone again.</summary>
+        public bool Settled { get { return Field<bool>("flameToggle") && Field<byte>("flameAlpha") == 0; } }
 
         /// <summary>From the start, through Display (A keeps 4:3), the logo and storage, to the menu taking input.</summary>
         public IEnumerable ToMenu()
         {
             yield return ToDisplay();
-            yield return Until(() => Field<bool>("textToggle_A"), 1000, "the Display prompt");
             yield return Press(A);
             yield return Until(() => Phase == "Menu" && Field<bool>("textToggle_A") && !Field<bool>("transition"), 3000, "the menu");
         }

@@ -8,9 +8,6 @@ namespace Saucer.Tests
     /// <summary>The screens the menu opens: High Scores, Options, Credits, Extras.</summary>
     public class ScreenTests
     {
-        // High Scores and Options read the pad once their flame has come up and gone again.
-        static bool Settled(Play p) { return p.Field<bool>("flameToggle") && p.Field<byte>("flameAlpha") == 0; }
-
         static IEnumerable BackToTheMenu(Play p, int frames = 1000)
         {
             yield return p.Press(Play.B);
@@ -28,7 +25,7 @@ namespace Saucer.Tests
         {
             yield return p.ToMenu();
             yield return p.Open(1, "HighScores");
-            yield return p.Until(() => Settled(p), 500, "the table");
+            yield return p.Until(() => p.Settled, 500, "the table");
             Assert.True(p.Field<bool>("solidToggle"), "the table is not shown");
             yield return BackToTheMenu(p);
         }
@@ -43,7 +40,7 @@ namespace Saucer.Tests
         {
             yield return p.ToMenu();
             yield return p.Open(2, "Options");
-            yield return p.Until(() => Settled(p), 500, "the options");
+            yield return p.Until(() => p.Settled, 500, "the options");
             GraphicsDeviceManager shown = p.Field<GraphicsDeviceManager>("graphics");
             yield return p.Move(Play.A);
             Assert.Equal((1280, 720), (shown.PreferredBackBufferWidth, shown.PreferredBackBufferHeight));

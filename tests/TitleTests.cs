@@ -21,7 +21,6 @@ namespace Saucer.Tests
         static IEnumerable DisplayShape(Play p)
         {
             yield return p.ToDisplay();
-            yield return p.Until(() => p.Field<bool>("textToggle_A"), 1000, "the Display prompt");
             GraphicsDeviceManager shown = p.Field<GraphicsDeviceManager>("graphics");
             yield return p.Move(Play.Down);
             Assert.Equal((1, 1280, 720), (p.Field<byte>("aspectSelect"), shown.PreferredBackBufferWidth, shown.PreferredBackBufferHeight));
@@ -54,7 +53,6 @@ namespace Saucer.Tests
         static IEnumerable Loaded(Play p)
         {
             yield return p.ToDisplay();
-            yield return p.Until(() => p.Field<bool>("textToggle_A"), 1000, "the Display prompt");
             yield return p.Press(Play.A);
             yield return p.Until(() => p.Phase == "Loaded" && p.Field<byte>("messageAlpha") == 255, 2000, "the Loaded notice");
             for (int i = 0; i < 9; i++)

@@ -11,8 +11,7 @@ namespace Saucer.Tests
         static IEnumerable ScoresToTitle(Play p)
         {
             yield return p.Until(() => p.Settled, 300, "the table to settle");
-            yield return p.Press(Play.B);
-            yield return p.Until(() => p.Screen == "Title", 300, "the title");
+            yield return p.BackToTheMenu(300);
         }
 
         [Fact]

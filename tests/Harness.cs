@@ -178,6 +178,14 @@ namespace Saucer.Tests
             yield return Until(() => Field<bool>("textToggle_A"), 1000, "the Display prompt");
         }
 
+        /// <summary>B leaves a screen for the title, whose menu then takes input.</summary>
+        public IEnumerable BackToTheMenu(int frames = 1000)
+        {
+            yield return Press(B);
+            yield return Until(() => Screen == "Title", frames, "the title");
+            yield return Until(() => Phase == "Menu" && Field<bool>("textToggle_A"), 1000, "the menu");
+        }
+
         /// <summary>High Scores and Options read the pad once their flame has come up and gone again.</summary>
         public bool Settled { get { return Field<bool>("flameToggle") && Field<byte>("flameAlpha") == 0; } }
 

@@ -8,13 +8,6 @@ namespace Saucer.Tests
     /// <summary>The screens the menu opens: High Scores, Options, Credits, Extras.</summary>
     public class ScreenTests
     {
-        static IEnumerable BackToTheMenu(Play p, int frames = 1000)
-        {
-            yield return p.Press(Play.B);
-            yield return p.Until(() => p.Screen == "Title", frames, "the title");
-            yield return p.Until(() => p.Phase == "Menu" && p.Field<bool>("textToggle_A"), 1000, "the menu");
-        }
-
         [Fact]
         public void HighScoresShowsTheTableAndBReturns()
         {
@@ -27,7 +20,7 @@ namespace Saucer.Tests
             yield return p.Open(1, "HighScores");
             yield return p.Until(() => p.Settled, 500, "the table");
             Assert.True(p.Field<bool>("solidToggle"), "the table is not shown");
-            yield return BackToTheMenu(p);
+            yield return p.BackToTheMenu();
         }
 
         [Fact]
@@ -57,7 +50,7 @@ namespace Saucer.Tests
             yield return p.Move(Play.Left);
             Assert.Equal((2, 0.6f), (p.Field<byte>("optionsSelect"), p.Field<float>("sfxVolume")));
             yield return p.Move(Play.B);
-            yield return BackToTheMenu(p);
+            yield return p.BackToTheMenu();
         }
 
         [Fact]
@@ -76,7 +69,7 @@ namespace Saucer.Tests
             Assert.Equal(3, p.Field<byte>("titleSelect"));
             yield return p.Press(Play.A);
             yield return p.Until(() => p.Screen == "Credits" && p.Field<int>("textY_A") == 0, 1000, "the credits");
-            yield return BackToTheMenu(p, 600);
+            yield return p.BackToTheMenu(600);
             Assert.Equal(0, p.Field<byte>("creditPhase"));
         }
 
@@ -97,7 +90,7 @@ namespace Saucer.Tests
                 yield return p.Until(() => p.Field<string>("page") == "None", 500, "the turned page");
                 Assert.Equal(page, p.Field<byte>("extras_Page"));
             }
-            yield return BackToTheMenu(p);
+            yield return p.BackToTheMenu();
         }
     }
 }

@@ -312,6 +312,8 @@ namespace Invasion_One
 
                                         MediaPlayer.Volume = bgmVolume;
 
+                                        RankScore();
+
                                         screenState = ScreenState.Ending;
                                     }
                                 }
@@ -3167,186 +3169,7 @@ namespace Invasion_One
                                 if (sfiTractor.State == SoundState.Playing)
                                     sfiTractor.Stop();
 
-                                // Only runs that destroyed something are ranked. A score must beat
-                                // a place strictly, so a tie goes below the existing entry. Every
-                                // place from the new one down shifts one place lower and the old
-                                // 9th drops off.
-                                if (total_Percent > 0)
-                                {
-                                    if (total_Percent > score_1st)
-                                    {
-                                        name_9th = name_8th;
-                                        score_9th = score_8th;
-
-                                        name_8th = name_7th;
-                                        score_8th = score_7th;
-
-                                        name_7th = name_6th;
-                                        score_7th = score_6th;
-
-                                        name_6th = name_5th;
-                                        score_6th = score_5th;
-
-                                        name_5th = name_4th;
-                                        score_5th = score_4th;
-
-                                        name_4th = name_3rd;
-                                        score_4th = score_3rd;
-
-                                        name_3rd = name_2nd;
-                                        score_3rd = score_2nd;
-
-                                        name_2nd = name_1st;
-                                        score_2nd = score_1st;
-
-                                        // The entry uses the signed-in gamertag of playerInput.
-                                        // newScore records the place so the table can mark it.
-                                        name_1st = Gamer.SignedInGamers[playerInput].Gamertag;
-                                        newScore = "1st";
-
-                                        score_1st = total_Percent;
-                                    }
-                                    else if (total_Percent > score_2nd)
-                                    {
-                                        name_9th = name_8th;
-                                        score_9th = score_8th;
-
-                                        name_8th = name_7th;
-                                        score_8th = score_7th;
-
-                                        name_7th = name_6th;
-                                        score_7th = score_6th;
-
-                                        name_6th = name_5th;
-                                        score_6th = score_5th;
-
-                                        name_5th = name_4th;
-                                        score_5th = score_4th;
-
-                                        name_4th = name_3rd;
-                                        score_4th = score_3rd;
-
-                                        name_3rd = name_2nd;
-                                        score_3rd = score_2nd;
-
-                                        name_2nd = Gamer.SignedInGamers[playerInput].Gamertag;
-                                        newScore = "2nd";
-
-                                        score_2nd = total_Percent;
-                                    }
-                                    else if (total_Percent > score_3rd)
-                                    {
-                                        name_9th = name_8th;
-                                        score_9th = score_8th;
-
-                                        name_8th = name_7th;
-                                        score_8th = score_7th;
-
-                                        name_7th = name_6th;
-                                        score_7th = score_6th;
-
-                                        name_6th = name_5th;
-                                        score_6th = score_5th;
-
-                                        name_5th = name_4th;
-                                        score_5th = score_4th;
-
-                                        name_4th = name_3rd;
-                                        score_4th = score_3rd;
-
-                                        name_3rd = Gamer.SignedInGamers[playerInput].Gamertag;
-                                        newScore = "3rd";
-
-                                        score_3rd = total_Percent;
-                                    }
-                                    else if (total_Percent > score_4th)
-                                    {
-                                        name_9th = name_8th;
-                                        score_9th = score_8th;
-
-                                        name_8th = name_7th;
-                                        score_8th = score_7th;
-
-                                        name_7th = name_6th;
-                                        score_7th = score_6th;
-
-                                        name_6th = name_5th;
-                                        score_6th = score_5th;
-
-                                        name_5th = name_4th;
-                                        score_5th = score_4th;
-
-                                        name_4th = Gamer.SignedInGamers[playerInput].Gamertag;
-                                        newScore = "4th";
-
-                                        score_4th = total_Percent;
-                                    }
-                                    else if (total_Percent > score_5th)
-                                    {
-                                        name_9th = name_8th;
-                                        score_9th = score_8th;
-
-                                        name_8th = name_7th;
-                                        score_8th = score_7th;
-
-                                        name_7th = name_6th;
-                                        score_7th = score_6th;
-
-                                        name_6th = name_5th;
-                                        score_6th = score_5th;
-
-                                        name_5th = Gamer.SignedInGamers[playerInput].Gamertag;
-                                        newScore = "5th";
-
-                                        score_5th = total_Percent;
-                                    }
-                                    else if (total_Percent > score_6th)
-                                    {
-                                        name_9th = name_8th;
-                                        score_9th = score_8th;
-
-                                        name_8th = name_7th;
-                                        score_8th = score_7th;
-
-                                        name_7th = name_6th;
-                                        score_7th = score_6th;
-
-                                        name_6th = Gamer.SignedInGamers[playerInput].Gamertag;
-                                        newScore = "6th";
-
-                                        score_6th = total_Percent;
-                                    }
-                                    else if (total_Percent > score_7th)
-                                    {
-                                        name_9th = name_8th;
-                                        score_9th = score_8th;
-
-                                        name_8th = name_7th;
-                                        score_8th = score_7th;
-
-                                        name_7th = Gamer.SignedInGamers[playerInput].Gamertag;
-                                        newScore = "7th";
-
-                                        score_7th = total_Percent;
-                                    }
-                                    else if (total_Percent > score_8th)
-                                    {
-                                        name_9th = name_8th;
-                                        score_9th = score_8th;
-
-                                        name_8th = Gamer.SignedInGamers[playerInput].Gamertag;
-                                        newScore = "8th";
-
-                                        score_8th = total_Percent;
-                                    }
-                                    else if (total_Percent > score_9th)
-                                    {
-                                        name_9th = Gamer.SignedInGamers[playerInput].Gamertag;
-                                        newScore = "9th";
-
-                                        score_9th = total_Percent;
-                                    }
-                                }
+                                RankScore();
 
                                 GamePad.SetVibration(playerInput, 0, 0);
 
@@ -3524,6 +3347,194 @@ namespace Invasion_One
                                     confirmation = false;
                             }
                         }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Ranks total_Percent into the high-score table under the gamertag of playerInput, for a run
+        /// that ends in game over or that jumps out of level 3.
+        /// </summary>
+        void RankScore()
+        {
+            // Only runs that destroyed something are ranked. A score must beat
+            // a place strictly, so a tie goes below the existing entry. Every
+            // place from the new one down shifts one place lower and the old
+            // 9th drops off.
+            if (total_Percent > 0)
+            {
+                if (total_Percent > score_1st)
+                {
+                    name_9th = name_8th;
+                    score_9th = score_8th;
+
+                    name_8th = name_7th;
+                    score_8th = score_7th;
+
+                    name_7th = name_6th;
+                    score_7th = score_6th;
+
+                    name_6th = name_5th;
+                    score_6th = score_5th;
+
+                    name_5th = name_4th;
+                    score_5th = score_4th;
+
+                    name_4th = name_3rd;
+                    score_4th = score_3rd;
+
+                    name_3rd = name_2nd;
+                    score_3rd = score_2nd;
+
+                    name_2nd = name_1st;
+                    score_2nd = score_1st;
+
+                    // The entry uses the signed-in gamertag of playerInput.
+                    // newScore records the place so the table can mark it.
+                    name_1st = Gamer.SignedInGamers[playerInput].Gamertag;
+                    newScore = "1st";
+
+                    score_1st = total_Percent;
+                }
+                else if (total_Percent > score_2nd)
+                {
+                    name_9th = name_8th;
+                    score_9th = score_8th;
+
+                    name_8th = name_7th;
+                    score_8th = score_7th;
+
+                    name_7th = name_6th;
+                    score_7th = score_6th;
+
+                    name_6th = name_5th;
+                    score_6th = score_5th;
+
+                    name_5th = name_4th;
+                    score_5th = score_4th;
+
+                    name_4th = name_3rd;
+                    score_4th = score_3rd;
+
+                    name_3rd = name_2nd;
+                    score_3rd = score_2nd;
+
+                    name_2nd = Gamer.SignedInGamers[playerInput].Gamertag;
+                    newScore = "2nd";
+
+                    score_2nd = total_Percent;
+                }
+                else if (total_Percent > score_3rd)
+                {
+                    name_9th = name_8th;
+                    score_9th = score_8th;
+
+                    name_8th = name_7th;
+                    score_8th = score_7th;
+
+                    name_7th = name_6th;
+                    score_7th = score_6th;
+
+                    name_6th = name_5th;
+                    score_6th = score_5th;
+
+                    name_5th = name_4th;
+                    score_5th = score_4th;
+
+                    name_4th = name_3rd;
+                    score_4th = score_3rd;
+
+                    name_3rd = Gamer.SignedInGamers[playerInput].Gamertag;
+                    newScore = "3rd";
+
+                    score_3rd = total_Percent;
+                }
+                else if (total_Percent > score_4th)
+                {
+                    name_9th = name_8th;
+                    score_9th = score_8th;
+
+                    name_8th = name_7th;
+                    score_8th = score_7th;
+
+                    name_7th = name_6th;
+                    score_7th = score_6th;
+
+                    name_6th = name_5th;
+                    score_6th = score_5th;
+
+                    name_5th = name_4th;
+                    score_5th = score_4th;
+
+                    name_4th = Gamer.SignedInGamers[playerInput].Gamertag;
+                    newScore = "4th";
+
+                    score_4th = total_Percent;
+                }
+                else if (total_Percent > score_5th)
+                {
+                    name_9th = name_8th;
+                    score_9th = score_8th;
+
+                    name_8th = name_7th;
+                    score_8th = score_7th;
+
+                    name_7th = name_6th;
+                    score_7th = score_6th;
+
+                    name_6th = name_5th;
+                    score_6th = score_5th;
+
+                    name_5th = Gamer.SignedInGamers[playerInput].Gamertag;
+                    newScore = "5th";
+
+                    score_5th = total_Percent;
+                }
+                else if (total_Percent > score_6th)
+                {
+                    name_9th = name_8th;
+                    score_9th = score_8th;
+
+                    name_8th = name_7th;
+                    score_8th = score_7th;
+
+                    name_7th = name_6th;
+                    score_7th = score_6th;
+
+                    name_6th = Gamer.SignedInGamers[playerInput].Gamertag;
+                    newScore = "6th";
+
+                    score_6th = total_Percent;
+                }
+                else if (total_Percent > score_7th)
+                {
+                    name_9th = name_8th;
+                    score_9th = score_8th;
+
+                    name_8th = name_7th;
+                    score_8th = score_7th;
+
+                    name_7th = Gamer.SignedInGamers[playerInput].Gamertag;
+                    newScore = "7th";
+
+                    score_7th = total_Percent;
+                }
+                else if (total_Percent > score_8th)
+                {
+                    name_9th = name_8th;
+                    score_9th = score_8th;
+
+                    name_8th = Gamer.SignedInGamers[playerInput].Gamertag;
+                    newScore = "8th";
+
+                    score_8th = total_Percent;
+                }
+                else if (total_Percent > score_9th)
+                {
+                    name_9th = Gamer.SignedInGamers[playerInput].Gamertag;
+                    newScore = "9th";
+
+                    score_9th = total_Percent;
                 }
             }
         }

@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
 using System.IO;
+using System.Xml.Serialization;
+using Invasion_One;
 using Microsoft.Xna.Framework.GamerServices;
 using Xunit;
 
@@ -105,11 +107,21 @@ namespace Saucer.Tests
             yield return p.ToGame();
             p.Set("gameLevel", 3);
             p.Set("damage_Percent", p.Field<int>("level_Percent"));
+            p.Set("total_Percent", 61);
             yield return p.Press(Play.LeftStick, Play.RightStick);
             yield return p.Until(() => p.Screen == "Ending", 1000, "the ending");
             yield return p.Until(() => p.Screen == "Credits", 5000, "the credits");
             yield return p.Until(() => p.Screen == "Storage_Saving", 10000, "the save screen");
             yield return p.Saved();
+            // 61 beats the default 4th place (52) but not the 3rd (63).
+            Assert.Equal("4th", p.Field<string>("newScore"));
+            God.Data saved;
+            using (FileStream file = File.OpenRead(Play.SaveFile))
+                saved = (God.Data)new XmlSerializer(typeof(God.Data)).Deserialize(file);
+            Assert.Equal(Environment.UserName, saved.name_4th);
+            Assert.Equal(61, saved.score_4th);
+            Assert.Equal(63, saved.score_3rd);
+            Assert.Equal(52, saved.score_5th);
             yield return ScoresToTitle(p);
         }
     }

@@ -517,7 +517,7 @@ namespace Invasion_One
                     else if(optionsSelect == 2)
                     {
                         spriteBatch.Draw(gfxDisplay, new Vector2(376, 239), new Rectangle(0, 176, 117, 22), Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.9f);
-                        spriteBatch.Draw(gfxWidescreen_A, new Vector2(340, 278), new Rectangle(0, 0, 175, 22), Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.9f);
+                        spriteBatch.Draw(gfxWidescreen_A, new Vector2(340, 278), new Rectangle(0, 0, 190, 22), Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.9f);
                 
                         spriteBatch.Draw(gfxBGMVolume, new Vector2(745, 239), new Rectangle(0, 176, 200, 22), Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.9f);
                         spriteBatch.Draw(gfxSlider_A, new Vector2(785, 281), new Rectangle(0, 128, 120, 16), Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.9f);
@@ -622,10 +622,10 @@ namespace Invasion_One
                     else
                     {
                         if(textX_A > 0)         spriteBatch.Draw(gfxDLRUMenu, new Vector2(259 - textX_A, 663), new Rectangle(0, 0, 90, 19), Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.9f);
-                        else                    spriteBatch.Draw(gfxDLRUMenu, new Vector2(259, 663), new Rectangle(0, flameFrame * 19, 90, 19), Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.9f);
+                        else                    spriteBatch.Draw(gfxDLRUMenu, new Vector2(259, 663), new Rectangle(0, flameFrame * 19 + 19, 90, 19), Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.9f);
 
                         if(textY_B > 0)         spriteBatch.Draw(gfxASelect, new Vector2(464, 663 + textY_B), new Rectangle(0, 0, 96, 19), Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.9f);
-                        else                    spriteBatch.Draw(gfxASelect, new Vector2(464, 663), new Rectangle(0, flameFrame * 19, 96, 19), Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.9f);
+                        else                    spriteBatch.Draw(gfxASelect, new Vector2(464, 663), new Rectangle(0, flameFrame * 19 + 19, 96, 19), Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.9f);
 
                         if(textX_B > 0)         spriteBatch.Draw(gfxBTitle, new Vector2(679 + textX_B, 663), new Rectangle(0, 0, 78, 19), Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.9f);
                         else                    spriteBatch.Draw(gfxBTitle, new Vector2(679, 663), new Rectangle(0, flameFrame * 19 + 19, 78, 19), Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.9f);

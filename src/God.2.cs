@@ -654,14 +654,15 @@ namespace Invasion_One
 									{
 										// If the first caption was showing, it fades in fully by
 										// single steps before fading out, so the skip does not cut
-										// it off.
+										// it off. A caption already at full alpha starts fading
+										// out at once.
 										flameAlpha++;
+									}
 
-										if (flameAlpha == 255)
-										{
-											flameToggle = true;
-											solidToggle = false;
-										}
+									if (flameAlpha == 255)
+									{
+										flameToggle = true;
+										solidToggle = false;
 									}
 								}
 								else

@@ -2193,11 +2193,11 @@ namespace Invasion_One
                                             }
                                 }
 
-                                // previousPOS is compared here but is not updated in this loop, so
-                                // moving reflects the change from whatever position was last
-                                // stored.
+                                // moving is set when the tank has moved since the last frame.
                                 if (tank.previousPOS != tank.position)
                                     tank.moving = true;
+
+                                tank.previousPOS = tank.position;
 
                                 tank.cannonPOS = new Vector2(tank.position.X + 31, tank.position.Y + 14);
 
@@ -2208,16 +2208,16 @@ namespace Invasion_One
                                     tank.recharge--;
 
                                 // Tanks fire from within 640 pixels whenever reloaded: green
-                                // shells every 60 frames, blue bolts every 30. firing is set even
-                                // when no projectile slot is free.
+                                // shells every 60 frames, blue bolts every 30. firing is set only
+                                // when a projectile slot is free.
                                 if (Vector2.Distance(tank.position, saucerXY) <= 640)
                                     if (tank.recharge == 0 && hull > 0)
                                     {
-                                        tank.firing = true;
-
                                         foreach (Projectile projectile in projectiles)
                                             if (!projectile.alive)
                                             {
+                                                tank.firing = true;
+
                                                 if (tank.type == "Green")
                                                 {
                                                     tank.timer_B = 9;

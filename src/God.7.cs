@@ -941,10 +941,17 @@ namespace Invasion_One
                                             {
                                                 noSpace = true;
                                                 storageDevice = null;
+                                                storageContainer.Dispose();
                                             }
                                         }
                                         catch
                                         { 
+                                            // A save that fails is closed and reported as Not
+                                            // Connected, so A chooses a device again and B gives up.
+                                            if (stream != null) stream.Close();
+                                            if (storageContainer != null) storageContainer.Dispose();
+                                            notConnected = true;
+                                            storageDevice = null;
                                             return; 
                                         }
                                         #endregion

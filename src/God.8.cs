@@ -477,8 +477,8 @@ namespace Invasion_One
                                     else if (storageDevice != null && storageDevice.IsConnected == true)
                                     {
                                         // If anything in the open, read or deserialize fails, the
-                                        // frame is abandoned quietly. The state stays as it was,
-                                        // so the same attempt is made again on the next frame.
+                                        // file and container are closed and the Not Connected
+                                        // prompt is raised, so A retries and B goes on without it.
                                         try
                                         {
                                             // The container name and file name have to match the
@@ -520,7 +520,13 @@ namespace Invasion_One
                                                 storageContainer.Dispose();
                                             }       
                                         }
-                                        catch { return; }
+                                        catch
+                                        {
+                                            if (stream != null) stream.Close();
+                                            if (storageContainer != null) storageContainer.Dispose();
+                                            notConnected = true; storageDevice = null; textX_A = 0; textX_B = 0;
+                                            return;
+                                        }
                                     }
                                     else { if (storageDevice.IsConnected == false) { notConnected = true; storageDevice = null; textX_A = 0; textX_B = 0; } }
                                 }

@@ -81,6 +81,24 @@ namespace Saucer.Tests
             // The device's folder would lie under a plain file, so it can never be made.
             string file = Path.GetTempFileName();
             Play.Run(NotConnected, Path.Combine(file, "data"));
+            // A save file that cannot be read, and one that cannot be written over.
+            string saves = Directory.CreateTempSubdirectory("saucer-tests-").FullName;
+            Directory.CreateDirectory(Path.Combine(saves, "Saucer", "Invasion One"));
+            File.WriteAllText(Path.Combine(saves, "Saucer", "Invasion One", "IOSave.sav"), "<?xml version=\"1.0\"?><Data><name_1st>Pil");
+            Play.Run(NotConnected, saves);
+            saves = Directory.CreateTempSubdirectory("saucer-tests-").FullName;
+            Directory.CreateDirectory(Path.Combine(saves, "Saucer", "Invasion One", "IOSave.sav"));
+            Play.Run(SaveFails, saves);
+        }
+
+        static IEnumerable SaveFails(Play p)
+        {
+            yield return p.ToGame();
+            p.Set("hull", 0);
+            yield return p.Until(() => p.Screen == "Storage_Saving", 800, "the save screen");
+            yield return p.Until(() => p.Field<bool>("notConnected"), 1000, "the Not Connected notice");
+            yield return p.Press(Play.B);
+            yield return p.Until(() => p.Screen == "HighScores", 1000, "the high scores");
         }
 
         static IEnumerable NotConnected(Play p)

@@ -71,6 +71,11 @@ namespace Saucer.Tests
             yield return p.Until(() => p.Screen == "Credits" && p.Field<int>("textY_A") == 0, 1000, "the credits");
             yield return p.BackToTheMenu(600);
             Assert.Equal(0, p.Field<byte>("creditPhase"));
+            // B on the very update that the first caption's fade-in comes to full alpha.
+            yield return p.Press(Play.A);
+            yield return p.Until(() => p.Screen == "Credits" && p.Field<int>("textY_A") == 0, 1000, "the credits");
+            p.Set("creditPhase", 0); p.Set("creditToggle", false); p.Set("flameToggle", false); p.Set("flameAlpha", 250);
+            yield return p.BackToTheMenu(600);
         }
 
         [Fact]

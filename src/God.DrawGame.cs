@@ -483,40 +483,40 @@ namespace Invasion_One
 
             // Level.
 
-            foreach (Level level_ in level)
+            foreach (Level tile in level)
             {
                 // Scenery is culled to 768 pixels on either side of the saucer. This is tighter
                 // than the 1280 used for actors, and both ends are exclusive.
-                if (level_.position.X > saucerXY.X - 768 && level_.position.X < saucerXY.X + 768)
+                if (tile.position.X > saucerXY.X - 768 && tile.position.X < saucerXY.X + 768)
                 {
-                    if (level_.alive == true)
+                    if (tile.alive == true)
                     {
-                        if (level_.cloud == true)
+                        if (tile.cloud == true)
                         {
                             // Clouds use a 128 x 64 tile at alpha 192 of 255. Any other scenery
                             // uses 32 x 32 tiles.
-                            spriteBatch.Draw(level_.graphic, level_.position, new Rectangle((int)level_.graphicXY.X, (int)level_.graphicXY.Y, 128, 64), new Color(255, 255, 255, 192), 0, Vector2.Zero, 1, SpriteEffects.None, 0.2f);
+                            spriteBatch.Draw(tile.graphic, tile.position, new Rectangle((int)tile.graphicXY.X, (int)tile.graphicXY.Y, 128, 64), new Color(255, 255, 255, 192), 0, Vector2.Zero, 1, SpriteEffects.None, 0.2f);
                         }
-                        else if (level_.health > 0)
+                        else if (tile.health > 0)
                         {
-                            spriteBatch.Draw(level_.graphic, level_.position, new Rectangle((int)level_.graphicXY.X, (int)level_.graphicXY.Y, 32, 32), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.2f);
+                            spriteBatch.Draw(tile.graphic, tile.position, new Rectangle((int)tile.graphicXY.X, (int)tile.graphicXY.Y, 32, 32), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.2f);
                         }
                         else
                         {
-                            spriteBatch.Draw(level_.graphic, level_.position, new Rectangle((int)level_.graphicXY.X, (int)level_.graphicXY.Y, 32, 32), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.275f);
+                            spriteBatch.Draw(tile.graphic, tile.position, new Rectangle((int)tile.graphicXY.X, (int)tile.graphicXY.Y, 32, 32), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.275f);
                         }
                     }
 
                     // Wreck skeletons for the first half of a car or truck appear only once the
                     // object is no longer alive, so the intact vehicle and its wreck never show
                     // together.
-                    if (level_.skeleton == true && (level_.name == "Car A 1/2" || level_.name == "Car B 1/2" || level_.name == "Car C 1/2" || level_.name == "Car D 1/2" || level_.name == "Truck A 1/2" || level_.name == "Truck B 1/2") && level_.alive == false)
+                    if (tile.skeleton == true && (tile.name == "Car A 1/2" || tile.name == "Car B 1/2" || tile.name == "Car C 1/2" || tile.name == "Car D 1/2" || tile.name == "Truck A 1/2" || tile.name == "Truck B 1/2") && tile.alive == false)
                     {
-                        spriteBatch.Draw(gfxSpritesheet_C, level_.position, new Rectangle((int)level_.skeletonXY.X, (int)level_.skeletonXY.Y, level_.skeletonX, level_.skeletonY), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.1f);
+                        spriteBatch.Draw(gfxSpritesheet_C, tile.position, new Rectangle((int)tile.skeletonXY.X, (int)tile.skeletonXY.Y, tile.skeletonWidth, tile.skeletonHeight), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.1f);
                     }
-                    else if (level_.skeleton == true && (level_.name != "Car A 1/2" && level_.name != "Car B 1/2" && level_.name != "Car C 1/2" && level_.name != "Car D 1/2" && level_.name != "Truck A 1/2" && level_.name != "Truck B 1/2"))
+                    else if (tile.skeleton == true && (tile.name != "Car A 1/2" && tile.name != "Car B 1/2" && tile.name != "Car C 1/2" && tile.name != "Car D 1/2" && tile.name != "Truck A 1/2" && tile.name != "Truck B 1/2"))
                     {
-                        spriteBatch.Draw(gfxSpritesheet_C, level_.position, new Rectangle((int)level_.skeletonXY.X, (int)level_.skeletonXY.Y, level_.skeletonX, level_.skeletonY), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.1f);
+                        spriteBatch.Draw(gfxSpritesheet_C, tile.position, new Rectangle((int)tile.skeletonXY.X, (int)tile.skeletonXY.Y, tile.skeletonWidth, tile.skeletonHeight), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.1f);
                     }
                 }
             }

@@ -60,7 +60,7 @@ namespace Invasion_One
 
                 coordinateXY = new Vector2(x * 32, i / gfxLevel.Width * 32);
 
-                if (pixel == new Color(255, 255, 0))
+                if (pixel == Color.Yellow)
                 {
                     // Set up the way the walking code leaves a civilian on the ground.
                     Civilian civilian = new Civilian();
@@ -82,28 +82,28 @@ namespace Invasion_One
 
                 Level tile = new Level();
 
-                if (pixel == new Color(255, 255, 255))
+                if (pixel == Color.White)
                     tile.destructible = false;
-                else if (pixel == new Color(255, 0, 0))
+                else if (pixel == Color.Red)
                 {
                     tile.graphicXY = new Vector2(32, 0);
                     tile.maxHealth = 5 + 5 * gameLevel;
                 }
-                else if (pixel == new Color(255, 0, 255))
+                else if (pixel == Color.Magenta)
                 {
                     tile.graphicXY = new Vector2(64 + x % 2 * 32, 0);
                     tile.maxHealth = 5;
                     tile.name = "Mailbox " + "AB"[x % 2];
                 }
-                else if (pixel == new Color(0, 255, 0))
+                else if (pixel == Color.Lime)
                 {
                     tile.cloud = true;
                     tile.destructible = false;
                     tile.graphicXY = new Vector2(0, 96);
                 }
-                else if (pixel == new Color(0, 0, 255) || pixel == new Color(0, 255, 255))
+                else if (pixel == Color.Blue || pixel == Color.Cyan)
                 {
-                    bool truck = pixel == new Color(0, 255, 255);
+                    bool truck = pixel == Color.Cyan;
 
                     tile.maxHealth = truck ? 20 : 15;
 
@@ -126,8 +126,8 @@ namespace Invasion_One
                         tile.name = (truck ? "Truck " : "Car ") + "ABCD"[letter] + " 1/2";
                         tile.skeleton = true;
                         tile.skeletonXY = new Vector2(letter * 64, truck ? 32 : 0);
-                        tile.skeletonX = 64;
-                        tile.skeletonY = 32;
+                        tile.skeletonWidth = 64;
+                        tile.skeletonHeight = 32;
                     }
                 }
                 else
@@ -158,8 +158,8 @@ namespace Invasion_One
 
             #region Reset
             // The pools are reused: nothing from the last level is left alive.
-            foreach (Blood fresh in blood)
-                fresh.alive = false;
+            foreach (Blood bloodDrop in blood)
+                bloodDrop.alive = false;
 
             foreach (Helicopter helicopter in helicopters)
                 helicopter.alive = false;

@@ -18,7 +18,7 @@ namespace Invasion_One {
         #region Declarations
 
         public bool alive, cloud, destructible, skeleton;
-        public int health, IDTag, maxHealth, skeletonX, skeletonY, trigger;
+        public int health, IDTag, maxHealth, skeletonWidth, skeletonHeight, trigger;
         public Rectangle bounds;
         public string name;
         public Texture2D graphic;

@@ -286,8 +286,7 @@ namespace Invasion_One
                         }
                         else if (loadingPhase == 10)
                         {
-                            // Phase 10 is the last batch. Line 50 has already given the frame a
-                            // random value this update, and line 288 then overrides it.
+                            // Phase 10 is the last batch.
                             gfx8th = Content.Load<Texture2D>("GFX\\Title\\High Scores\\8th");
                             gfxAimAssist = Content.Load<Texture2D>("GFX\\Game\\Aim Assist");
                             gfxExplosion_16 = Content.Load<Texture2D>("GFX\\Game\\Explosion_16");

@@ -74,7 +74,7 @@ namespace Invasion_One
             // The door frame runs 0→1→2→1→0 and repeats. ruinsToggle records the direction, so
             // frame 1 knows whether to go on to 2 or back to 0. Each frame is held 11 ticks,
             // because the timer is reset to 10 and counts down to 0 inclusive.
-            if (ruinsTimer == 000)
+            if (ruinsTimer == 0)
             {
                 #region Door
                 if (ruinsFrame_M == 0)
@@ -166,22 +166,22 @@ namespace Invasion_One
             if (incoming == true)
             {
                 #region Move In
-                if (textX_A > 000)
+                if (textX_A > 0)
                 {
                     textX_A = textX_A - 12;
                 }
 
-                if (textX_B > 000)
+                if (textX_B > 0)
                 {
                     textX_B = textX_B - 12;
                 }
 
-                if (textY_A > 000)
+                if (textY_A > 0)
                 {
                     textY_A = textY_A - 12;
                 }
 
-                if (textY_B > 000)
+                if (textY_B > 0)
                 {
                     textY_B = textY_B - 12;
                 }
@@ -204,14 +204,14 @@ namespace Invasion_One
                 }
                 else
                 {
-                    if (flameAlpha > 000)
+                    if (flameAlpha > 0)
                     {
                         flameAlpha = (byte)(flameAlpha - 5);
                     }
 
                     // Menu input is read only once the flame has fully faded, so nothing can be
                     // selected during the transition.
-                    if (flameAlpha == 000)
+                    if (flameAlpha == 0)
                     {
                         #region Exit
                         if ((GamePad.GetState(playerInput).ThumbSticks.Left.Y < -0.1f) ||
@@ -635,11 +635,11 @@ namespace Invasion_One
                 }
                 else
                 {
-                    if (flameAlpha > 000)
+                    if (flameAlpha > 0)
                     {
                         flameAlpha = (byte)(flameAlpha - 5);
 
-                        if (flameAlpha == 000)
+                        if (flameAlpha == 0)
                         {
                             // titlePhase is set together with screenState so the title screen
                             // starts in its "Title" phase.
@@ -708,7 +708,7 @@ namespace Invasion_One
             ruinsFrame_AE = (byte)diceRoll.Next(0, 8);
             ruinsFrame_AF = (byte)diceRoll.Next(0, 8);
             ruinsFrame_AG = (byte)diceRoll.Next(0, 8);
-            if (ruinsTimer == 000)
+            if (ruinsTimer == 0)
             {
                 #region Door
                 if (ruinsFrame_M == 0)
@@ -934,7 +934,7 @@ namespace Invasion_One
                                                 saved = true;
                                                 // messageAlpha is reset to 0 so the saved notice in
                                                 // phase 2 fades in from fully transparent.
-                                                messageAlpha = 000;
+                                                messageAlpha = 0;
                                                 storagePhase = 2;
                                             }
                                             else
@@ -992,7 +992,7 @@ namespace Invasion_One
                     // messageAlpha fade, and at 0 the screen moves to the high-score table.
                     if (textX_A == 1056 && textX_B == 1056)
                     {
-                        if (messageAlpha > 000)
+                        if (messageAlpha > 0)
                         {
                             messageAlpha = (byte)(messageAlpha - 5);
                         }
@@ -1016,7 +1016,7 @@ namespace Invasion_One
 
                     #region Move In
 
-                    if (textY_A > 000)
+                    if (textY_A > 0)
                     {
                         textY_A = textY_A - 12;
                     }
@@ -1054,7 +1054,7 @@ namespace Invasion_One
                             textY_A = textY_A + 12;
                         }
 
-                        if (messageAlpha > 000)
+                        if (messageAlpha > 0)
                         {
                             messageAlpha = (byte)(messageAlpha - 5);
                         }

@@ -151,11 +151,11 @@ namespace Invasion_One
                                 // playerInput, so every later title input comes from that
                                 // controller. If several pads press in the same frame, the highest
                                 // index wins because the loop does not stop at the first match.
-                                for (int z = 0; z < 4; z++)
+                                for (int padIndex = 0; padIndex < 4; padIndex++)
                                 {
-                                    if (GamePad.GetState((PlayerIndex)z).Buttons.Start == ButtonState.Pressed)
+                                    if (GamePad.GetState((PlayerIndex)padIndex).Buttons.Start == ButtonState.Pressed)
                                     {
-                                        playerInput = (PlayerIndex)z;
+                                        playerInput = (PlayerIndex)padIndex;
                                         sfxFlare.Play(sfxVolume, 0, 0);
                                         textFrame_A = 0;
                                         transition = true;
@@ -472,7 +472,7 @@ namespace Invasion_One
                                     if (storageDevice == null)
                                     {
                                         storagePhase = 1;
-                                        StorageDevice.BeginShowSelector(new AsyncCallback(StorageDeviceSelection), null);
+                                        StorageDevice.BeginShowSelector(StorageDeviceSelection, null);
                                     }
                                     else if (storageDevice != null && storageDevice.IsConnected == true)
                                     {

@@ -35,7 +35,7 @@ namespace Invasion_One
 			// units and the scale is applied afterwards. For example, a 1280-wide buffer at
 			// gameScale 200 gives 1280 / 2 / 2 = 320, so after the ×2 scale the camera X lands on
 			// screen pixel 640.
-			Matrix positionMatrix = Matrix.CreateTranslation(-(cameraXY.X) + ((float)graphics.PreferredBackBufferWidth / ((float)gameScale / 100)) / 2, -(cameraXY.Y) + ((float)graphics.PreferredBackBufferHeight / ((float)gameScale / 100)) / 2, 0) * Matrix.CreateScale(gameScale / 100);
+			Matrix positionMatrix = Matrix.CreateTranslation(-(cameraXY.X) + (graphics.PreferredBackBufferWidth / (gameScale / 100)) / 2, -(cameraXY.Y) + (graphics.PreferredBackBufferHeight / (gameScale / 100)) / 2, 0) * Matrix.CreateScale(gameScale / 100);
 
 			// Screens without their own effects pass draw everything in this single back-to-front,
 			// non-premultiplied batch, which is ended below.

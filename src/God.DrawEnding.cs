@@ -13,7 +13,6 @@ namespace Invasion_One
 			// 640 the second. The first image is drawn only while planetAlpha is below 255, and
 			// the second only while it is above 0, so at the two ends just one image is drawn. The
 			// two aspectSelect branches move the planet to a different position on screen.
-			Explosion explosion;
 
 			// Draw starfield background.
 			spriteBatch.Draw(gfxStarfield, new Microsoft.Xna.Framework.Vector2(graphics.PreferredBackBufferWidth / 2, graphics.PreferredBackBufferHeight / 2), null, Microsoft.Xna.Framework.Color.White, 0, new Microsoft.Xna.Framework.Vector2(gfxStarfield.Width / 2, gfxStarfield.Height / 2), 1, Microsoft.Xna.Framework.Graphics.SpriteEffects.None, 0);
@@ -47,11 +46,8 @@ namespace Invasion_One
 			spriteBatch.Draw(gfxSaucer, saucer7XY, new Microsoft.Xna.Framework.Rectangle(0, saucer7Frame * 32, 128, 32), Microsoft.Xna.Framework.Color.White, 0, Microsoft.Xna.Framework.Vector2.Zero, saucer7Scale / 100, Microsoft.Xna.Framework.Graphics.SpriteEffects.None, 0.5f + (saucer7Scale / 1000));
 
 			// Draw explosions if they exist.
-			foreach (Explosion explosion_loopVariable in explosions)
+			foreach (Explosion explosion in explosions)
 			{
-				// The loop variable is copied into the method-level local before its fields are
-				// read.
-				explosion = explosion_loopVariable;
 				// Dead explosions stay in the list but are not drawn. The sheet holds 16 frames
 				// side by side, so a 1024-pixel-wide sheet gives 64-pixel frames, with frame 3
 				// starting at x = 192. The origin of Width / 32 is half of one frame's width, so

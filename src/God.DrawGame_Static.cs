@@ -79,12 +79,11 @@ namespace Invasion_One
                                     }
                                 }
 
-                    // The meter width is the value itself, one pixel per point, cut to an int.
-                    // Hull 57.9 draws 57 pixels, and zero or less draws nothing visible. Both
-                    // meters share gfxMeters, with hull on the top 8-pixel row and power on the
-                    // row at y 8.
-                    spriteBatch.Draw(gfxMeters, new Vector2(179, 94), new Rectangle(0, 0, (int)hull, 8), Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.80f);
-                    spriteBatch.Draw(gfxMeters, new Vector2(179, 120), new Rectangle(0, 8, (int)power, 8), Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.80f);
+                    // The meter width is the value itself, one pixel per point, and zero draws
+                    // nothing visible. Both meters share gfxMeters, with hull on the top 8-pixel
+                    // row and power on the row at y 8.
+                    spriteBatch.Draw(gfxMeters, new Vector2(179, 94), new Rectangle(0, 0, hull, 8), Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.80f);
+                    spriteBatch.Draw(gfxMeters, new Vector2(179, 120), new Rectangle(0, 8, power, 8), Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.80f);
 
                     // Layout is damage / level% (total%). damage_Percent has no percent sign after
                     // it, unlike the other two.
@@ -99,11 +98,11 @@ namespace Invasion_One
                         spriteBatch.Draw(gfxBuffer, Vector2.Zero, null, new Color(0, 0, 0, 192), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.9f);
                         if (!confirmation)
                         {
-                            spriteBatch.Draw(gfxReference_F, new Vector2(103, 78), null, new Color(255, 255, 255, 255), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.95f);
+                            spriteBatch.Draw(gfxReference_F, new Vector2(103, 78), null, Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.95f);
                             // pauseFrame selects a 277-pixel-wide column of gfxRules and a
                             // 69-pixel-tall row of gfxPause, so both sheets must hold as many
                             // frames as pauseFrame can reach.
-                            spriteBatch.Draw(gfxRules, new Vector2(169, 156), new Rectangle(pauseFrame * 277, 0, 277, 455), new Color(255, 255, 255, 255), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.95f);
+                            spriteBatch.Draw(gfxRules, new Vector2(169, 156), new Rectangle(pauseFrame * 277, 0, 277, 455), Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.95f);
                         spriteBatch.Draw(gfxPause, new Vector2(584, 349), new Rectangle(0, pauseFrame * 69, 265, 69), Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.95f);
                             // flameFrame steps through 21-pixel rows of gfxStartGame. The button
                             // prompts instead use flameFrame * 19 + 19, which skips the first
@@ -116,7 +115,7 @@ namespace Invasion_One
                             // In the quit confirmation this reference sheet drops to depth 0.85,
                             // below the 0.9 veil, so it shows dimmed behind the prompt. The wide
                             // layout keeps it at 0.95.
-                            spriteBatch.Draw(gfxReference_F, new Vector2(103, 78), null, new Color(255, 255, 255, 255), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.85f);
+                            spriteBatch.Draw(gfxReference_F, new Vector2(103, 78), null, Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.85f);
                             spriteBatch.Draw(gfxPause, new Vector2(379, 349), new Rectangle(0, pauseFrame * 69, 265, 69), Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.95f);
                             spriteBatch.Draw(gfxMessage_QT, new Vector2(316, 520), new Rectangle(0, flameFrame * 30, 411, 30), Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.95f);
                             // The x is half the 1024-wide frame, and the origin is half the
@@ -187,8 +186,8 @@ namespace Invasion_One
                                 }
                             }
 
-                spriteBatch.Draw(gfxMeters, new Vector2(205, 89), new Rectangle(0, 0, (int)hull, 8), Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.80f);
-                spriteBatch.Draw(gfxMeters, new Vector2(205, 115), new Rectangle(0, 8, (int)power, 8), Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.80f);
+                spriteBatch.Draw(gfxMeters, new Vector2(205, 89), new Rectangle(0, 0, hull, 8), Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.80f);
+                spriteBatch.Draw(gfxMeters, new Vector2(205, 115), new Rectangle(0, 8, power, 8), Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.80f);
 
                 spriteBatch.DrawString(fontMiramonte_20, damage_Percent.ToString() + " / " + level_Percent.ToString() + "% (" + total_Percent.ToString() + "%)", new Vector2(928, 66), damage_Color, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.95f);
 
@@ -197,15 +196,15 @@ namespace Invasion_One
                     spriteBatch.Draw(gfxBuffer, Vector2.Zero, null, new Color(0, 0, 0, 192), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.9f);
                     if (!confirmation)
                     {
-                        spriteBatch.Draw(gfxReference_W, new Vector2(129, 73), null, new Color(255, 255, 255, 255), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.95f);
-                        spriteBatch.Draw(gfxRules, new Vector2(246, 132), new Rectangle(pauseFrame * 277, 0, 277, 455), new Color(255, 255, 255, 255), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.95f);
+                        spriteBatch.Draw(gfxReference_W, new Vector2(129, 73), null, Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.95f);
+                        spriteBatch.Draw(gfxRules, new Vector2(246, 132), new Rectangle(pauseFrame * 277, 0, 277, 455), Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.95f);
                         spriteBatch.Draw(gfxPause, new Vector2(763, 325), new Rectangle(0, pauseFrame * 69, 265, 69), Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.95f);
                         spriteBatch.Draw(gfxStartGame, new Vector2(253, 619), new Rectangle(0, flameFrame * 21, 157, 21), Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.95f);
                         spriteBatch.Draw(gfxBTitle, new Vector2(909, 620), new Rectangle(0, flameFrame * 19 + 19, 78, 19), Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.95f);
                     }
                     else
                     {
-                        spriteBatch.Draw(gfxReference_W, new Vector2(129, 73), null, new Color(255, 255, 255, 255), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.95f);
+                        spriteBatch.Draw(gfxReference_W, new Vector2(129, 73), null, Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.95f);
                         spriteBatch.Draw(gfxPause, new Vector2(506, 325), new Rectangle(0, pauseFrame * 69, 265, 69), Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.95f);
                         spriteBatch.Draw(gfxMessage_QT, new Vector2(444, 486), new Rectangle(0, flameFrame * 30, 411, 30), Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.95f);
                         // The x is half the 1280-wide frame, matching the wide layout's fixed
@@ -292,56 +291,56 @@ namespace Invasion_One
                         // The hint colour has no alpha argument, so it draws fully opaque; unlike
                         // the titles, hints do not fade with txtAlpha.
                         spriteBatch.DrawString(fontMiramonte_24, "Use the Right Stick to aim your weapons.", new Vector2(graphics.PreferredBackBufferWidth / 2, graphics.PreferredBackBufferHeight / 2),
-                            new Color((int)textFlare.R, (int)textFlare.G, (int)textFlare.B), 0f,
+                            new Color(textFlare.R, textFlare.G, textFlare.B), 0f,
                         new Vector2(fontMiramonte_24.MeasureString("Use the Right Stick to aim your weapons.").X / 2, fontMiramonte_24.MeasureString("Use the Right Stick to aim your weapons.").Y / 2), 1f, SpriteEffects.None, 0.80f);
                     }
                     else
                         if (hintText == "Fire")
                         {
                             spriteBatch.DrawString(fontMiramonte_24, "Press RT to fire your weapons.", new Vector2(graphics.PreferredBackBufferWidth / 2, graphics.PreferredBackBufferHeight / 2),
-                                new Color((int)textFlare.R, (int)textFlare.G, (int)textFlare.B), 0f,
+                                new Color(textFlare.R, textFlare.G, textFlare.B), 0f,
                                 new Vector2(fontMiramonte_24.MeasureString("Press RT to fire your weapons.").X / 2, fontMiramonte_24.MeasureString("Press RT to fire your weapons.").Y / 2), 1f, SpriteEffects.None, 0.80f);
                         }
                         else
                             if (hintText == "Hull")
                             {
                                 spriteBatch.DrawString(fontMiramonte_24, "Press RB to repair hull integrity.", new Vector2(graphics.PreferredBackBufferWidth / 2, graphics.PreferredBackBufferHeight / 2),
-                                    new Color((int)textFlare.R, (int)textFlare.G, (int)textFlare.B), 0f,
+                                    new Color(textFlare.R, textFlare.G, textFlare.B), 0f,
                                     new Vector2(fontMiramonte_24.MeasureString("Press RB to repair hull integrity.").X / 2, fontMiramonte_24.MeasureString("Press RB to repair hull integrity.").Y / 2), 1f, SpriteEffects.None, 0.80f);
                             }
                             else
                                 if (hintText == "Jump")
                                 {
                                     spriteBatch.DrawString(fontMiramonte_24, "Press LS and RS to jump to the next area.", new Vector2(graphics.PreferredBackBufferWidth / 2, graphics.PreferredBackBufferHeight / 2),
-                                        new Color((int)textFlare.R, (int)textFlare.G, (int)textFlare.B), 0f,
+                                        new Color(textFlare.R, textFlare.G, textFlare.B), 0f,
                                         new Vector2(fontMiramonte_24.MeasureString("Press LS and RS to jump to the next area.").X / 2, fontMiramonte_24.MeasureString("Press LS and RS to jump to the next area.").Y / 2), 1f, SpriteEffects.None, 0.80f);
                                 }
                                 else
                                     if (hintText == "Move")
                                     {
                                         spriteBatch.DrawString(fontMiramonte_24, "Use the Left Stick to move your ship.", new Vector2(graphics.PreferredBackBufferWidth / 2, graphics.PreferredBackBufferHeight / 2),
-                                            new Color((int)textFlare.R, (int)textFlare.G, (int)textFlare.B), 0f,
+                                            new Color(textFlare.R, textFlare.G, textFlare.B), 0f,
                                             new Vector2(fontMiramonte_24.MeasureString("Use the Left Stick to move your ship.").X / 2, fontMiramonte_24.MeasureString("Use the Left Stick to move your ship.").Y / 2), 1f, SpriteEffects.None, 0.80f);
                                     }
                                     else
                                         if (hintText == "Power")
                                         {
                                             spriteBatch.DrawString(fontMiramonte_24, "Press LB to capture people for a power boost.", new Vector2(graphics.PreferredBackBufferWidth / 2, graphics.PreferredBackBufferHeight / 2),
-                                                new Color((int)textFlare.R, (int)textFlare.G, (int)textFlare.B), 0f,
+                                                new Color(textFlare.R, textFlare.G, textFlare.B), 0f,
                                                 new Vector2(fontMiramonte_24.MeasureString("Press LB to capture people for a power boost.").X / 2, fontMiramonte_24.MeasureString("Press LB to capture people for a power boost.").Y / 2), 1f, SpriteEffects.None, 0.80f);
                                         }
                                         else
                                             if (hintText == "Shield")
                                             {
                                                 spriteBatch.DrawString(fontMiramonte_24, "Press LT to activate your defense shield.", new Vector2(graphics.PreferredBackBufferWidth / 2, graphics.PreferredBackBufferHeight / 2),
-                                                    new Color((int)textFlare.R, (int)textFlare.G, (int)textFlare.B), 0f,
+                                                    new Color(textFlare.R, textFlare.G, textFlare.B), 0f,
                                                     new Vector2(fontMiramonte_24.MeasureString("Press LT to activate your defense shield.").X / 2, fontMiramonte_24.MeasureString("Press LT to activate your defense shield.").Y / 2), 1f, SpriteEffects.None, 0.80f);
                                             }
                                             else
                                                 if (hintText == "Weapons")
                                                 {
                                                     spriteBatch.DrawString(fontMiramonte_24, "Press A, B, X, or Y to change weapons.", new Vector2(graphics.PreferredBackBufferWidth / 2, graphics.PreferredBackBufferHeight / 2),
-                                                        new Color((int)textFlare.R, (int)textFlare.G, (int)textFlare.B), 0f,
+                                                        new Color(textFlare.R, textFlare.G, textFlare.B), 0f,
                                                         new Vector2(fontMiramonte_24.MeasureString("Press A, B, X, or Y to change weapons.").X / 2, fontMiramonte_24.MeasureString("Press A, B, X, or Y to change weapons.").Y / 2), 1f, SpriteEffects.None, 0.80f);
                                                 }
                 }

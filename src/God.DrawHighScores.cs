@@ -293,7 +293,7 @@ namespace Invasion_One
                      // 451 to 571. SpriteFont.MeasureString and DrawString throw ArgumentException
                      // for a character the font lacks, unless its DefaultCharacter is set. Names
                      // therefore have to stay within the characters of fontMiramonte_24.
-                     spriteBatch.DrawString(fontMiramonte_24, name_1st.ToString(), new Vector2(511, 245), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_1st.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_1st, new Vector2(511, 245), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_1st).X / 2, 0), 1, SpriteEffects.None, 0.9f);
                      // The "%" sign is part of both the measured and the drawn string, so the
                      // whole text, for example "87%", is centred on 729.
                      spriteBatch.DrawString(fontMiramonte_24, score_1st.ToString() + "%", new Vector2(729, 245), scoreColor, 0, new Vector2(fontMiramonte_24.MeasureString(score_1st.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
@@ -303,8 +303,8 @@ namespace Invasion_One
                      spriteBatch.Draw(gfx1st, new Vector2(280, 253), new Rectangle(0, flameFrame * 22, 38, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
                      // Rows other than newScore's are drawn in opaque grey (128,128,128) and
                      // ignore nameColor and scoreColor.
-                     spriteBatch.DrawString(fontMiramonte_24, name_1st.ToString(), new Vector2(511, 245), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(name_1st.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, score_1st.ToString() + "%", new Vector2(729, 245), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(score_1st.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_1st, new Vector2(511, 245), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(name_1st).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, score_1st.ToString() + "%", new Vector2(729, 245), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(score_1st.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
 
                   if (newScore == "2nd")
@@ -314,105 +314,105 @@ namespace Invasion_One
                      // = 299. A redrawn ordinal of another width needs its x moved by half the
                      // change in every draw of it.
                      spriteBatch.Draw(gfx2nd, new Vector2(275, 292), new Rectangle(49, flameFrame * 22, 49, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, name_2nd.ToString(), new Vector2(511, 284), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_2nd.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_2nd, new Vector2(511, 284), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_2nd).X / 2, 0), 1, SpriteEffects.None, 0.9f);
                      spriteBatch.DrawString(fontMiramonte_24, score_2nd.ToString() + "%", new Vector2(729, 284), scoreColor, 0, new Vector2(fontMiramonte_24.MeasureString(score_2nd.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
                   else
                   {
                      spriteBatch.Draw(gfx2nd, new Vector2(275, 292), new Rectangle(0, flameFrame * 22, 49, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, name_2nd.ToString(), new Vector2(511, 284), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(name_2nd.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, score_2nd.ToString() + "%", new Vector2(729, 284), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(score_2nd.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_2nd, new Vector2(511, 284), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(name_2nd).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, score_2nd.ToString() + "%", new Vector2(729, 284), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(score_2nd.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
 
                   if (newScore == "3rd")
                   {
                      spriteBatch.Draw(gfx3rd, new Vector2(278, 331), new Rectangle(43, flameFrame * 22, 43, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, name_3rd.ToString(), new Vector2(511, 323), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_3rd.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_3rd, new Vector2(511, 323), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_3rd).X / 2, 0), 1, SpriteEffects.None, 0.9f);
                      spriteBatch.DrawString(fontMiramonte_24, score_3rd.ToString() + "%", new Vector2(729, 323), scoreColor, 0, new Vector2(fontMiramonte_24.MeasureString(score_3rd.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
                   else
                   {
                      spriteBatch.Draw(gfx3rd, new Vector2(278, 331), new Rectangle(0, flameFrame * 22, 43, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, name_3rd.ToString(), new Vector2(511, 323), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(name_3rd.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, score_3rd.ToString() + "%", new Vector2(729, 323), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(score_3rd.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_3rd, new Vector2(511, 323), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(name_3rd).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, score_3rd.ToString() + "%", new Vector2(729, 323), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(score_3rd.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
 
                   if (newScore == "4th")
                   {
                      spriteBatch.Draw(gfx4th, new Vector2(277, 370), new Rectangle(44, flameFrame * 22, 44, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, name_4th.ToString(), new Vector2(511, 362), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_4th.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_4th, new Vector2(511, 362), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_4th).X / 2, 0), 1, SpriteEffects.None, 0.9f);
                      spriteBatch.DrawString(fontMiramonte_24, score_4th.ToString() + "%", new Vector2(729, 362), scoreColor, 0, new Vector2(fontMiramonte_24.MeasureString(score_4th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
                   else
                   {
                      spriteBatch.Draw(gfx4th, new Vector2(277, 370), new Rectangle(0, flameFrame * 22, 44, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, name_4th.ToString(), new Vector2(511, 362), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(name_4th.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, score_4th.ToString() + "%", new Vector2(729, 362), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(score_4th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_4th, new Vector2(511, 362), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(name_4th).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, score_4th.ToString() + "%", new Vector2(729, 362), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(score_4th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
 
                   if (newScore == "5th")
                   {
                      spriteBatch.Draw(gfx5th, new Vector2(278, 409), new Rectangle(42, flameFrame * 22, 42, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, name_5th.ToString(), new Vector2(511, 401), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_5th.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_5th, new Vector2(511, 401), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_5th).X / 2, 0), 1, SpriteEffects.None, 0.9f);
                      spriteBatch.DrawString(fontMiramonte_24, score_5th.ToString() + "%", new Vector2(729, 401), scoreColor, 0, new Vector2(fontMiramonte_24.MeasureString(score_5th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
                   else
                   {
                      spriteBatch.Draw(gfx5th, new Vector2(278, 409), new Rectangle(0, flameFrame * 22, 42, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, name_5th.ToString(), new Vector2(511, 401), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(name_5th.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, score_5th.ToString() + "%", new Vector2(729, 401), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(score_5th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_5th, new Vector2(511, 401), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(name_5th).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, score_5th.ToString() + "%", new Vector2(729, 401), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(score_5th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
 
                   if (newScore == "6th")
                   {
                      spriteBatch.Draw(gfx6th, new Vector2(277, 448), new Rectangle(43, flameFrame * 22, 43, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, name_6th.ToString(), new Vector2(511, 440), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_6th.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_6th, new Vector2(511, 440), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_6th).X / 2, 0), 1, SpriteEffects.None, 0.9f);
                      spriteBatch.DrawString(fontMiramonte_24, score_6th.ToString() + "%", new Vector2(729, 440), scoreColor, 0, new Vector2(fontMiramonte_24.MeasureString(score_6th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
                   else
                   {
                      spriteBatch.Draw(gfx6th, new Vector2(277, 448), new Rectangle(0, flameFrame * 22, 43, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, name_6th.ToString(), new Vector2(511, 440), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(name_6th.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, score_6th.ToString() + "%", new Vector2(729, 440), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(score_6th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_6th, new Vector2(511, 440), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(name_6th).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, score_6th.ToString() + "%", new Vector2(729, 440), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(score_6th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
 
                   if (newScore == "7th")
                   {
                      spriteBatch.Draw(gfx7th, new Vector2(278, 487), new Rectangle(43, flameFrame * 22, 43, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, name_7th.ToString(), new Vector2(511, 479), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_7th.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_7th, new Vector2(511, 479), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_7th).X / 2, 0), 1, SpriteEffects.None, 0.9f);
                      spriteBatch.DrawString(fontMiramonte_24, score_7th.ToString() + "%", new Vector2(729, 479), scoreColor, 0, new Vector2(fontMiramonte_24.MeasureString(score_7th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
                   else
                   {
                      spriteBatch.Draw(gfx7th, new Vector2(278, 487), new Rectangle(0, flameFrame * 22, 43, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, name_7th.ToString(), new Vector2(511, 479), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(name_7th.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, score_7th.ToString() + "%", new Vector2(729, 479), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(score_7th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_7th, new Vector2(511, 479), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(name_7th).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, score_7th.ToString() + "%", new Vector2(729, 479), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(score_7th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
 
                   if (newScore == "8th")
                   {
                      spriteBatch.Draw(gfx8th, new Vector2(278, 526), new Rectangle(43, flameFrame * 22, 43, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, name_8th.ToString(), new Vector2(511, 518), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_8th.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_8th, new Vector2(511, 518), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_8th).X / 2, 0), 1, SpriteEffects.None, 0.9f);
                      spriteBatch.DrawString(fontMiramonte_24, score_8th.ToString() + "%", new Vector2(729, 518), scoreColor, 0, new Vector2(fontMiramonte_24.MeasureString(score_8th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
                   else
                   {
                      spriteBatch.Draw(gfx8th, new Vector2(278, 526), new Rectangle(0, flameFrame * 22, 43, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, name_8th.ToString(), new Vector2(511, 518), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(name_8th.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, score_8th.ToString() + "%", new Vector2(729, 518), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(score_8th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_8th, new Vector2(511, 518), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(name_8th).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, score_8th.ToString() + "%", new Vector2(729, 518), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(score_8th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
 
                   if (newScore == "9th")
                   {
                      spriteBatch.Draw(gfx9th, new Vector2(278, 565), new Rectangle(43, flameFrame * 22, 43, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, name_9th.ToString(), new Vector2(511, 557), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_9th.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_9th, new Vector2(511, 557), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_9th).X / 2, 0), 1, SpriteEffects.None, 0.9f);
                      spriteBatch.DrawString(fontMiramonte_24, score_9th.ToString() + "%", new Vector2(729, 557), scoreColor, 0, new Vector2(fontMiramonte_24.MeasureString(score_9th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
                   else
                   {
                      spriteBatch.Draw(gfx9th, new Vector2(278, 565), new Rectangle(0, flameFrame * 22, 43, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, name_9th.ToString(), new Vector2(511, 557), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(name_9th.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, score_9th.ToString() + "%", new Vector2(729, 557), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(score_9th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_9th, new Vector2(511, 557), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(name_9th).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, score_9th.ToString() + "%", new Vector2(729, 557), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(score_9th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
                }
                else
@@ -430,118 +430,118 @@ namespace Invasion_One
                   if (newScore == "1st")
                   {
                      spriteBatch.Draw(gfx1st, new Vector2(408, 243), new Rectangle(38, flameFrame * 22, 38, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, name_1st.ToString(), new Vector2(639, 235), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_1st.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_1st, new Vector2(639, 235), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_1st).X / 2, 0), 1, SpriteEffects.None, 0.9f);
                      spriteBatch.DrawString(fontMiramonte_24, score_1st.ToString() + "%", new Vector2(857, 235), scoreColor, 0, new Vector2(fontMiramonte_24.MeasureString(score_1st.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
                   else
                   {
                      spriteBatch.Draw(gfx1st, new Vector2(408, 243), new Rectangle(0, flameFrame * 22, 38, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, name_1st.ToString(), new Vector2(639, 235), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(name_1st.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, score_1st.ToString() + "%", new Vector2(857, 235), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(score_1st.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_1st, new Vector2(639, 235), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(name_1st).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, score_1st.ToString() + "%", new Vector2(857, 235), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(score_1st.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
 
                   if (newScore == "2nd")
                   {
                      spriteBatch.Draw(gfx2nd, new Vector2(403, 282), new Rectangle(49, flameFrame * 22, 49, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, name_2nd.ToString(), new Vector2(639, 274), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_2nd.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_2nd, new Vector2(639, 274), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_2nd).X / 2, 0), 1, SpriteEffects.None, 0.9f);
                      spriteBatch.DrawString(fontMiramonte_24, score_2nd.ToString() + "%", new Vector2(857, 274), scoreColor, 0, new Vector2(fontMiramonte_24.MeasureString(score_2nd.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
                   else
                   {
                      spriteBatch.Draw(gfx2nd, new Vector2(403, 282), new Rectangle(0, flameFrame * 22, 49, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, name_2nd.ToString(), new Vector2(639, 274), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(name_2nd.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, score_2nd.ToString() + "%", new Vector2(857, 274), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(score_2nd.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_2nd, new Vector2(639, 274), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(name_2nd).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, score_2nd.ToString() + "%", new Vector2(857, 274), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(score_2nd.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
 
                   if (newScore == "3rd")
                   {
                      spriteBatch.Draw(gfx3rd, new Vector2(406, 321), new Rectangle(43, flameFrame * 22, 43, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, name_3rd.ToString(), new Vector2(639, 313), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_3rd.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_3rd, new Vector2(639, 313), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_3rd).X / 2, 0), 1, SpriteEffects.None, 0.9f);
                      spriteBatch.DrawString(fontMiramonte_24, score_3rd.ToString() + "%", new Vector2(857, 313), scoreColor, 0, new Vector2(fontMiramonte_24.MeasureString(score_3rd.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
                   else
                   {
                      spriteBatch.Draw(gfx3rd, new Vector2(406, 321), new Rectangle(0, flameFrame * 22, 43, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, name_3rd.ToString(), new Vector2(639, 313), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(name_3rd.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, score_3rd.ToString() + "%", new Vector2(857, 313), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(score_3rd.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_3rd, new Vector2(639, 313), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(name_3rd).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, score_3rd.ToString() + "%", new Vector2(857, 313), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(score_3rd.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
 
                   if (newScore == "4th")
                   {
                      spriteBatch.Draw(gfx4th, new Vector2(405, 360), new Rectangle(44, flameFrame * 22, 44, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, name_4th.ToString(), new Vector2(639, 352), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_4th.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_4th, new Vector2(639, 352), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_4th).X / 2, 0), 1, SpriteEffects.None, 0.9f);
                      spriteBatch.DrawString(fontMiramonte_24, score_4th.ToString() + "%", new Vector2(857, 352), scoreColor, 0, new Vector2(fontMiramonte_24.MeasureString(score_4th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
                   else
                   {
                      spriteBatch.Draw(gfx4th, new Vector2(405, 360), new Rectangle(0, flameFrame * 22, 44, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, name_4th.ToString(), new Vector2(639, 352), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(name_4th.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, score_4th.ToString() + "%", new Vector2(857, 352), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(score_4th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_4th, new Vector2(639, 352), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(name_4th).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, score_4th.ToString() + "%", new Vector2(857, 352), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(score_4th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
 
                   if (newScore == "5th")
                   {
                      spriteBatch.Draw(gfx5th, new Vector2(406, 399), new Rectangle(42, flameFrame * 22, 42, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, name_5th.ToString(), new Vector2(639, 391), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_5th.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_5th, new Vector2(639, 391), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_5th).X / 2, 0), 1, SpriteEffects.None, 0.9f);
                      spriteBatch.DrawString(fontMiramonte_24, score_5th.ToString() + "%", new Vector2(857, 391), scoreColor, 0, new Vector2(fontMiramonte_24.MeasureString(score_5th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
                   else
                   {
                      spriteBatch.Draw(gfx5th, new Vector2(406, 399), new Rectangle(0, flameFrame * 22, 42, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, name_5th.ToString(), new Vector2(639, 391), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(name_5th.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, score_5th.ToString() + "%", new Vector2(857, 391), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(score_5th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_5th, new Vector2(639, 391), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(name_5th).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, score_5th.ToString() + "%", new Vector2(857, 391), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(score_5th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
 
                   if (newScore == "6th")
                   {
                      spriteBatch.Draw(gfx6th, new Vector2(405, 438), new Rectangle(43, flameFrame * 22, 43, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, name_6th.ToString(), new Vector2(639, 430), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_6th.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_6th, new Vector2(639, 430), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_6th).X / 2, 0), 1, SpriteEffects.None, 0.9f);
                      spriteBatch.DrawString(fontMiramonte_24, score_6th.ToString() + "%", new Vector2(857, 430), scoreColor, 0, new Vector2(fontMiramonte_24.MeasureString(score_6th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
                   else
                   {
                      spriteBatch.Draw(gfx6th, new Vector2(405, 438), new Rectangle(0, flameFrame * 22, 43, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, name_6th.ToString(), new Vector2(639, 430), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(name_6th.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, score_6th.ToString() + "%", new Vector2(857, 430), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(score_6th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_6th, new Vector2(639, 430), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(name_6th).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, score_6th.ToString() + "%", new Vector2(857, 430), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(score_6th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
 
                   if (newScore == "7th")
                   {
                      spriteBatch.Draw(gfx7th, new Vector2(406, 477), new Rectangle(43, flameFrame * 22, 43, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, name_7th.ToString(), new Vector2(639, 469), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_7th.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_7th, new Vector2(639, 469), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_7th).X / 2, 0), 1, SpriteEffects.None, 0.9f);
                      spriteBatch.DrawString(fontMiramonte_24, score_7th.ToString() + "%", new Vector2(857, 469), scoreColor, 0, new Vector2(fontMiramonte_24.MeasureString(score_7th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
                   else
                   {
                      spriteBatch.Draw(gfx7th, new Vector2(406, 477), new Rectangle(0, flameFrame * 22, 43, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, name_7th.ToString(), new Vector2(639, 469), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(name_7th.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, score_7th.ToString() + "%", new Vector2(857, 469), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(score_7th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_7th, new Vector2(639, 469), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(name_7th).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, score_7th.ToString() + "%", new Vector2(857, 469), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(score_7th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
 
                   if (newScore == "8th")
                   {
                      spriteBatch.Draw(gfx8th, new Vector2(406, 516), new Rectangle(43, flameFrame * 22, 43, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, name_8th.ToString(), new Vector2(639, 508), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_8th.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_8th, new Vector2(639, 508), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_8th).X / 2, 0), 1, SpriteEffects.None, 0.9f);
                      spriteBatch.DrawString(fontMiramonte_24, score_8th.ToString() + "%", new Vector2(857, 508), scoreColor, 0, new Vector2(fontMiramonte_24.MeasureString(score_8th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
                   else
                   {
                      spriteBatch.Draw(gfx8th, new Vector2(406, 516), new Rectangle(0, flameFrame * 22, 43, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, name_8th.ToString(), new Vector2(639, 508), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(name_8th.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, score_8th.ToString() + "%", new Vector2(857, 508), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(score_8th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_8th, new Vector2(639, 508), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(name_8th).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, score_8th.ToString() + "%", new Vector2(857, 508), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(score_8th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
 
                   if (newScore == "9th")
                   {
                      spriteBatch.Draw(gfx9th, new Vector2(406, 555), new Rectangle(43, flameFrame * 22, 43, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, name_9th.ToString(), new Vector2(639, 547), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_9th.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_9th, new Vector2(639, 547), nameColor, 0, new Vector2(fontMiramonte_24.MeasureString(name_9th).X / 2, 0), 1, SpriteEffects.None, 0.9f);
                      spriteBatch.DrawString(fontMiramonte_24, score_9th.ToString() + "%", new Vector2(857, 547), scoreColor, 0, new Vector2(fontMiramonte_24.MeasureString(score_9th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
                   else
                   {
                      spriteBatch.Draw(gfx9th, new Vector2(406, 555), new Rectangle(0, flameFrame * 22, 43, 22), Color.White, 0, Vector2.Zero, 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, name_9th.ToString(), new Vector2(639, 547), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(name_9th.ToString()).X / 2, 0), 1, SpriteEffects.None, 0.9f);
-                     spriteBatch.DrawString(fontMiramonte_24, score_9th.ToString() + "%", new Vector2(857, 547), new Color(128, 128, 128), 0, new Vector2(fontMiramonte_24.MeasureString(score_9th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, name_9th, new Vector2(639, 547), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(name_9th).X / 2, 0), 1, SpriteEffects.None, 0.9f);
+                     spriteBatch.DrawString(fontMiramonte_24, score_9th.ToString() + "%", new Vector2(857, 547), Color.Gray, 0, new Vector2(fontMiramonte_24.MeasureString(score_9th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 0.9f);
                   }
                }
          }
@@ -580,8 +580,7 @@ namespace Invasion_One
          // The overlay is drawn whenever flameAlpha > 0, whether solidToggle is true or false and
          // whatever newScore holds. Every row uses the highlighted sprite column and the
          // nameColor/scoreColor RGB, so grey rows of the solid table also get highlight colours
-         // here. The (int) cast drops the fraction: flameAlpha = 0.6 passes this test but draws at
-         // alpha 0. The overlay is issued after the table, so it lands over it in call order. In a
+         // here. The overlay is issued after the table, so it lands over it in call order. In a
          // depth-sorted batch, the 1 against 0.9 depths decide the stacking instead.
          if (flameAlpha > 0)
          {
@@ -598,31 +597,31 @@ namespace Invasion_One
                   // The name keeps nameColor's RGB and replaces its alpha with flameAlpha. R, G
                   // and B are bytes widened to the int constructor. flameAlpha needs to stay
                   // within 0 to 255 to mean an alpha.
-                  spriteBatch.DrawString(fontMiramonte_24, name_1st.ToString(), new Vector2(511, 245), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_1st.ToString()).X / 2, 0), 1, SpriteEffects.None, 1);
+                  spriteBatch.DrawString(fontMiramonte_24, name_1st, new Vector2(511, 245), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_1st).X / 2, 0), 1, SpriteEffects.None, 1);
                   spriteBatch.DrawString(fontMiramonte_24, score_1st.ToString() + "%", new Vector2(729, 245), new Color(scoreColor.R, scoreColor.G, scoreColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(score_1st.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 1);
                   spriteBatch.Draw(gfx2nd, new Vector2(275, 292), new Rectangle(49, flameFrame * 22, 49, 22), new Color(255, 255, 255, (int)flameAlpha), 0, Vector2.Zero, 1, SpriteEffects.None, 1);
-                  spriteBatch.DrawString(fontMiramonte_24, name_2nd.ToString(), new Vector2(511, 284), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_2nd.ToString()).X / 2, 0), 1, SpriteEffects.None, 1);
+                  spriteBatch.DrawString(fontMiramonte_24, name_2nd, new Vector2(511, 284), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_2nd).X / 2, 0), 1, SpriteEffects.None, 1);
                   spriteBatch.DrawString(fontMiramonte_24, score_2nd.ToString() + "%", new Vector2(729, 284), new Color(scoreColor.R, scoreColor.G, scoreColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(score_2nd.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 1);
                   spriteBatch.Draw(gfx3rd, new Vector2(278, 331), new Rectangle(43, flameFrame * 22, 43, 22), new Color(255, 255, 255, (int)flameAlpha), 0, Vector2.Zero, 1, SpriteEffects.None, 1);
-                  spriteBatch.DrawString(fontMiramonte_24, name_3rd.ToString(), new Vector2(511, 323), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_3rd.ToString()).X / 2, 0), 1, SpriteEffects.None, 1);
+                  spriteBatch.DrawString(fontMiramonte_24, name_3rd, new Vector2(511, 323), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_3rd).X / 2, 0), 1, SpriteEffects.None, 1);
                   spriteBatch.DrawString(fontMiramonte_24, score_3rd.ToString() + "%", new Vector2(729, 323), new Color(scoreColor.R, scoreColor.G, scoreColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(score_3rd.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 1);
                   spriteBatch.Draw(gfx4th, new Vector2(277, 370), new Rectangle(44, flameFrame * 22, 44, 22), new Color(255, 255, 255, (int)flameAlpha), 0, Vector2.Zero, 1, SpriteEffects.None, 1);
-                  spriteBatch.DrawString(fontMiramonte_24, name_4th.ToString(), new Vector2(511, 362), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_4th.ToString()).X / 2, 0), 1, SpriteEffects.None, 1);
+                  spriteBatch.DrawString(fontMiramonte_24, name_4th, new Vector2(511, 362), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_4th).X / 2, 0), 1, SpriteEffects.None, 1);
                   spriteBatch.DrawString(fontMiramonte_24, score_4th.ToString() + "%", new Vector2(729, 362), new Color(scoreColor.R, scoreColor.G, scoreColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(score_4th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 1);
                   spriteBatch.Draw(gfx5th, new Vector2(278, 409), new Rectangle(42, flameFrame * 22, 42, 22), new Color(255, 255, 255, (int)flameAlpha), 0, Vector2.Zero, 1, SpriteEffects.None, 1);
-                  spriteBatch.DrawString(fontMiramonte_24, name_5th.ToString(), new Vector2(511, 401), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_5th.ToString()).X / 2, 0), 1, SpriteEffects.None, 1);
+                  spriteBatch.DrawString(fontMiramonte_24, name_5th, new Vector2(511, 401), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_5th).X / 2, 0), 1, SpriteEffects.None, 1);
                   spriteBatch.DrawString(fontMiramonte_24, score_5th.ToString() + "%", new Vector2(729, 401), new Color(scoreColor.R, scoreColor.G, scoreColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(score_5th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 1);
                   spriteBatch.Draw(gfx6th, new Vector2(277, 448), new Rectangle(43, flameFrame * 22, 43, 22), new Color(255, 255, 255, (int)flameAlpha), 0, Vector2.Zero, 1, SpriteEffects.None, 1);
-                  spriteBatch.DrawString(fontMiramonte_24, name_6th.ToString(), new Vector2(511, 440), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_6th.ToString()).X / 2, 0), 1, SpriteEffects.None, 1);
+                  spriteBatch.DrawString(fontMiramonte_24, name_6th, new Vector2(511, 440), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_6th).X / 2, 0), 1, SpriteEffects.None, 1);
                   spriteBatch.DrawString(fontMiramonte_24, score_6th.ToString() + "%", new Vector2(729, 440), new Color(scoreColor.R, scoreColor.G, scoreColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(score_6th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 1);
                   spriteBatch.Draw(gfx7th, new Vector2(278, 487), new Rectangle(43, flameFrame * 22, 43, 22), new Color(255, 255, 255, (int)flameAlpha), 0, Vector2.Zero, 1, SpriteEffects.None, 1);
-                  spriteBatch.DrawString(fontMiramonte_24, name_7th.ToString(), new Vector2(511, 479), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_7th.ToString()).X / 2, 0), 1, SpriteEffects.None, 1);
+                  spriteBatch.DrawString(fontMiramonte_24, name_7th, new Vector2(511, 479), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_7th).X / 2, 0), 1, SpriteEffects.None, 1);
                   spriteBatch.DrawString(fontMiramonte_24, score_7th.ToString() + "%", new Vector2(729, 479), new Color(scoreColor.R, scoreColor.G, scoreColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(score_7th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 1);
                   spriteBatch.Draw(gfx8th, new Vector2(278, 526), new Rectangle(43, flameFrame * 22, 43, 22), new Color(255, 255, 255, (int)flameAlpha), 0, Vector2.Zero, 1, SpriteEffects.None, 1);
-                  spriteBatch.DrawString(fontMiramonte_24, name_8th.ToString(), new Vector2(511, 518), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_8th.ToString()).X / 2, 0), 1, SpriteEffects.None, 1);
+                  spriteBatch.DrawString(fontMiramonte_24, name_8th, new Vector2(511, 518), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_8th).X / 2, 0), 1, SpriteEffects.None, 1);
                   spriteBatch.DrawString(fontMiramonte_24, score_8th.ToString() + "%", new Vector2(729, 518), new Color(scoreColor.R, scoreColor.G, scoreColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(score_8th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 1);
                   spriteBatch.Draw(gfx9th, new Vector2(278, 565), new Rectangle(43, flameFrame * 22, 43, 22), new Color(255, 255, 255, (int)flameAlpha), 0, Vector2.Zero, 1, SpriteEffects.None, 1);
-                  spriteBatch.DrawString(fontMiramonte_24, name_9th.ToString(), new Vector2(511, 557), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_9th.ToString()).X / 2, 0), 1, SpriteEffects.None, 1);
+                  spriteBatch.DrawString(fontMiramonte_24, name_9th, new Vector2(511, 557), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_9th).X / 2, 0), 1, SpriteEffects.None, 1);
                   spriteBatch.DrawString(fontMiramonte_24, score_9th.ToString() + "%", new Vector2(729, 557), new Color(scoreColor.R, scoreColor.G, scoreColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(score_9th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 1);
                }
                else
@@ -634,31 +633,31 @@ namespace Invasion_One
                   spriteBatch.Draw(gfxPlayer, new Vector2(589, 204), new Rectangle(102, flameFrame * 22, 102, 22), new Color(255, 255, 255, (int)flameAlpha), 0, Vector2.Zero, 1, SpriteEffects.None, 1);
                   spriteBatch.Draw(gfxScore, new Vector2(812, 204), new Rectangle(91, flameFrame * 22, 91, 22), new Color(255, 255, 255, (int)flameAlpha), 0, Vector2.Zero, 1, SpriteEffects.None, 1);
                   spriteBatch.Draw(gfx1st, new Vector2(408, 243), new Rectangle(38, flameFrame * 22, 38, 22), new Color(255, 255, 255, (int)flameAlpha), 0, Vector2.Zero, 1, SpriteEffects.None, 1);
-                  spriteBatch.DrawString(fontMiramonte_24, name_1st.ToString(), new Vector2(639, 235), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_1st.ToString()).X / 2, 0), 1, SpriteEffects.None, 1);
+                  spriteBatch.DrawString(fontMiramonte_24, name_1st, new Vector2(639, 235), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_1st).X / 2, 0), 1, SpriteEffects.None, 1);
                   spriteBatch.DrawString(fontMiramonte_24, score_1st.ToString() + "%", new Vector2(857, 235), new Color(scoreColor.R, scoreColor.G, scoreColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(score_1st.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 1);
                   spriteBatch.Draw(gfx2nd, new Vector2(403, 282), new Rectangle(49, flameFrame * 22, 49, 22), new Color(255, 255, 255, (int)flameAlpha), 0, Vector2.Zero, 1, SpriteEffects.None, 1);
-                  spriteBatch.DrawString(fontMiramonte_24, name_2nd.ToString(), new Vector2(639, 274), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_2nd.ToString()).X / 2, 0), 1, SpriteEffects.None, 1);
+                  spriteBatch.DrawString(fontMiramonte_24, name_2nd, new Vector2(639, 274), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_2nd).X / 2, 0), 1, SpriteEffects.None, 1);
                   spriteBatch.DrawString(fontMiramonte_24, score_2nd.ToString() + "%", new Vector2(857, 274), new Color(scoreColor.R, scoreColor.G, scoreColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(score_2nd.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 1);
                   spriteBatch.Draw(gfx3rd, new Vector2(406, 321), new Rectangle(43, flameFrame * 22, 43, 22), new Color(255, 255, 255, (int)flameAlpha), 0, Vector2.Zero, 1, SpriteEffects.None, 1);
-                  spriteBatch.DrawString(fontMiramonte_24, name_3rd.ToString(), new Vector2(639, 313), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_3rd.ToString()).X / 2, 0), 1, SpriteEffects.None, 1);
+                  spriteBatch.DrawString(fontMiramonte_24, name_3rd, new Vector2(639, 313), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_3rd).X / 2, 0), 1, SpriteEffects.None, 1);
                   spriteBatch.DrawString(fontMiramonte_24, score_3rd.ToString() + "%", new Vector2(857, 313), new Color(scoreColor.R, scoreColor.G, scoreColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(score_3rd.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 1);
                   spriteBatch.Draw(gfx4th, new Vector2(405, 360), new Rectangle(44, flameFrame * 22, 44, 22), new Color(255, 255, 255, (int)flameAlpha), 0, Vector2.Zero, 1, SpriteEffects.None, 1);
-                  spriteBatch.DrawString(fontMiramonte_24, name_4th.ToString(), new Vector2(639, 352), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_4th.ToString()).X / 2, 0), 1, SpriteEffects.None, 1);
+                  spriteBatch.DrawString(fontMiramonte_24, name_4th, new Vector2(639, 352), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_4th).X / 2, 0), 1, SpriteEffects.None, 1);
                   spriteBatch.DrawString(fontMiramonte_24, score_4th.ToString() + "%", new Vector2(857, 352), new Color(scoreColor.R, scoreColor.G, scoreColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(score_4th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 1);
                   spriteBatch.Draw(gfx5th, new Vector2(406, 399), new Rectangle(42, flameFrame * 22, 42, 22), new Color(255, 255, 255, (int)flameAlpha), 0, Vector2.Zero, 1, SpriteEffects.None, 1);
-                  spriteBatch.DrawString(fontMiramonte_24, name_5th.ToString(), new Vector2(639, 391), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_5th.ToString()).X / 2, 0), 1, SpriteEffects.None, 1);
+                  spriteBatch.DrawString(fontMiramonte_24, name_5th, new Vector2(639, 391), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_5th).X / 2, 0), 1, SpriteEffects.None, 1);
                   spriteBatch.DrawString(fontMiramonte_24, score_5th.ToString() + "%", new Vector2(857, 391), new Color(scoreColor.R, scoreColor.G, scoreColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(score_5th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 1);
                   spriteBatch.Draw(gfx6th, new Vector2(405, 438), new Rectangle(43, flameFrame * 22, 43, 22), new Color(255, 255, 255, (int)flameAlpha), 0, Vector2.Zero, 1, SpriteEffects.None, 1);
-                  spriteBatch.DrawString(fontMiramonte_24, name_6th.ToString(), new Vector2(639, 430), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_6th.ToString()).X / 2, 0), 1, SpriteEffects.None, 1);
+                  spriteBatch.DrawString(fontMiramonte_24, name_6th, new Vector2(639, 430), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_6th).X / 2, 0), 1, SpriteEffects.None, 1);
                   spriteBatch.DrawString(fontMiramonte_24, score_6th.ToString() + "%", new Vector2(857, 430), new Color(scoreColor.R, scoreColor.G, scoreColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(score_6th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 1);
                   spriteBatch.Draw(gfx7th, new Vector2(406, 477), new Rectangle(43, flameFrame * 22, 43, 22), new Color(255, 255, 255, (int)flameAlpha), 0, Vector2.Zero, 1, SpriteEffects.None, 1);
-                  spriteBatch.DrawString(fontMiramonte_24, name_7th.ToString(), new Vector2(639, 469), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_7th.ToString()).X / 2, 0), 1, SpriteEffects.None, 1);
+                  spriteBatch.DrawString(fontMiramonte_24, name_7th, new Vector2(639, 469), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_7th).X / 2, 0), 1, SpriteEffects.None, 1);
                   spriteBatch.DrawString(fontMiramonte_24, score_7th.ToString() + "%", new Vector2(857, 469), new Color(scoreColor.R, scoreColor.G, scoreColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(score_7th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 1);
                   spriteBatch.Draw(gfx8th, new Vector2(406, 516), new Rectangle(43, flameFrame * 22, 43, 22), new Color(255, 255, 255, (int)flameAlpha), 0, Vector2.Zero, 1, SpriteEffects.None, 1);
-                  spriteBatch.DrawString(fontMiramonte_24, name_8th.ToString(), new Vector2(639, 508), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_8th.ToString()).X / 2, 0), 1, SpriteEffects.None, 1);
+                  spriteBatch.DrawString(fontMiramonte_24, name_8th, new Vector2(639, 508), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_8th).X / 2, 0), 1, SpriteEffects.None, 1);
                   spriteBatch.DrawString(fontMiramonte_24, score_8th.ToString() + "%", new Vector2(857, 508), new Color(scoreColor.R, scoreColor.G, scoreColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(score_8th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 1);
                   spriteBatch.Draw(gfx9th, new Vector2(406, 555), new Rectangle(43, flameFrame * 22, 43, 22), new Color(255, 255, 255, (int)flameAlpha), 0, Vector2.Zero, 1, SpriteEffects.None, 1);
-                  spriteBatch.DrawString(fontMiramonte_24, name_9th.ToString(), new Vector2(639, 547), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_9th.ToString()).X / 2, 0), 1, SpriteEffects.None, 1);
+                  spriteBatch.DrawString(fontMiramonte_24, name_9th, new Vector2(639, 547), new Color(nameColor.R, nameColor.G, nameColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(name_9th).X / 2, 0), 1, SpriteEffects.None, 1);
                   spriteBatch.DrawString(fontMiramonte_24, score_9th.ToString() + "%", new Vector2(857, 547), new Color(scoreColor.R, scoreColor.G, scoreColor.B, (int)flameAlpha), 0, new Vector2(fontMiramonte_24.MeasureString(score_9th.ToString() + "%").X / 2, 0), 1, SpriteEffects.None, 1);
                }
          }

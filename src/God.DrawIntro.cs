@@ -18,10 +18,10 @@ namespace Invasion_One {
 		/// </summary>
 		void DrawIntro() {
 			// In phase 7 the starfield follows introAlpha_B, the same alpha as the saucer and
-			// planet, so they all fade together; every other phase uses starfieldAlpha. Each float
-			// alpha is cast to int before it goes into Color. The origin is half the texture size,
-			// so the starfield stays centred on the back buffer at any resolution. Width and
-			// height use integer division, e.g. a width of 1025 gives a centre x of 512.
+			// planet, so they all fade together; every other phase uses starfieldAlpha. The origin
+			// is half the texture size, so the starfield stays centred on the back buffer at any
+			// resolution. Width and height use integer division, e.g. a width of 1025 gives a
+			// centre x of 512.
 			if (introPhase != 7) spriteBatch.Draw(gfxStarfield, new Vector2(graphics.PreferredBackBufferWidth/2, graphics.PreferredBackBufferHeight/2), null, new Color(255, 255, 255, (int)starfieldAlpha), 0, new Vector2(gfxStarfield.Width/2, gfxStarfield.Height/2), 1, SpriteEffects.None, 0);
 			else spriteBatch.Draw(gfxStarfield, new Vector2(graphics.PreferredBackBufferWidth/2, graphics.PreferredBackBufferHeight/2), null, new Color(255, 255, 255, (int)introAlpha_B), 0, new Vector2(gfxStarfield.Width/2, gfxStarfield.Height/2), 1, SpriteEffects.None, 0);
 			// aspectSelect 0 picks the 4:3 layout and any other value picks 16:9. Most 16:9

@@ -32,7 +32,7 @@ namespace Invasion_One
                             if (saucerFrame == 31)
                                 saucerFrame = 1;
 
-                            saucerTimer = +1;
+                            saucerTimer = 1;
                         }
                         else
                             saucerTimer--;
@@ -535,8 +535,8 @@ namespace Invasion_One
                                     {
                                         // Only the first free helicopter slot is tried. If the
                                         // pool is full the roll is lost.
-                                        foreach (Helicopter dummy in helicopters)
-                                            if (!dummy.alive)
+                                        foreach (Helicopter newHelicopter in helicopters)
+                                            if (!newHelicopter.alive)
                                             {
                                                 // The stronger variant comes in as the level rises.
                                                 // It never appears on level 1, 1 in 8 on level 2, 1
@@ -546,27 +546,27 @@ namespace Invasion_One
                                                 if (gameLevel == 1)
                                                     chance = 1;
                                                 else if (gameLevel == 2)
-                                                    chance = (byte)diceRoll.Next(0, 8);
+                                                    chance = diceRoll.Next(0, 8);
                                                 else if (gameLevel == 3)
-                                                    chance = (byte)diceRoll.Next(0, 4);
+                                                    chance = diceRoll.Next(0, 4);
                                                 else
-                                                    chance = (byte)diceRoll.Next(0, 2);
+                                                    chance = diceRoll.Next(0, 2);
 
                                                 if (chance == 0)
-                                                    dummy.type = "Black";
+                                                    newHelicopter.type = "Black";
                                                 else
-                                                    dummy.type = "Green";
+                                                    newHelicopter.type = "Green";
 
                                                 // Black helicopters carry a 6-point shield that must
                                                 // be stripped before their 6 health can be hit.
                                                 // Green ones have 4 health and no shield set here.
-                                                if (dummy.type == "Black")
+                                                if (newHelicopter.type == "Black")
                                                 {
-                                                    dummy.health = 6;
-                                                    dummy.shield = 6;
+                                                    newHelicopter.health = 6;
+                                                    newHelicopter.shield = 6;
                                                 }
                                                 else
-                                                    dummy.health = 4;
+                                                    newHelicopter.health = 4;
 
                                                 chance = diceRoll.Next(0, 2);
 
@@ -574,176 +574,176 @@ namespace Invasion_One
                                                 // saucer, beyond the widest view (half of 1280 is
                                                 // 640), so they enter from off screen.
                                                 if (chance == 0)
-                                                    dummy.position.X = saucerXY.X - 1280;
+                                                    newHelicopter.position.X = saucerXY.X - 1280;
                                                 else
-                                                    dummy.position.X = saucerXY.X + 1280;
+                                                    newHelicopter.position.X = saucerXY.X + 1280;
 
                                                 // Helicopters spawn at the play ceiling of 128, the
                                                 // same height as the top of the saucer's range.
-                                                dummy.position.Y = 128;
+                                                newHelicopter.position.Y = 128;
 
                                                 // The hit box is narrower than the 64x32 sprite.
                                                 // Bullets test against bounds_Hit, while spacing
                                                 // between helicopters tests against the full
                                                 // bounds_Nav.
-                                                dummy.bounds_Hit = new Rectangle((int)dummy.position.X + 3, (int)dummy.position.Y, 58, 25);
-                                                dummy.bounds_Nav = new Rectangle((int)dummy.position.X, (int)dummy.position.Y, 64, 32);
+                                                newHelicopter.bounds_Hit = new Rectangle((int)newHelicopter.position.X + 3, (int)newHelicopter.position.Y, 58, 25);
+                                                newHelicopter.bounds_Nav = new Rectangle((int)newHelicopter.position.X, (int)newHelicopter.position.Y, 64, 32);
 
                                                 // Facing is decided against the saucer's centre at x
                                                 // + 64.
-                                                if (dummy.position.X > saucerXY.X + 64)
-                                                    dummy.facing = "Left";
+                                                if (newHelicopter.position.X > saucerXY.X + 64)
+                                                    newHelicopter.facing = "Left";
                                                 else
-                                                    dummy.facing = "Right";
+                                                    newHelicopter.facing = "Right";
 
-                                                dummy.recharge = 0;
+                                                newHelicopter.recharge = 0;
 
                                                 // The new unit is made alive before the overlap
                                                 // check so the check can compare it. If it overlaps
                                                 // a living one it is switched off again, and the
                                                 // spawn simply fails until a later roll.
-                                                dummy.alive = true;
+                                                newHelicopter.alive = true;
 
                                                 foreach (Helicopter helicopter in helicopters)
-                                                    if (helicopter.alive && helicopter.ID != dummy.ID)
-                                                        if (dummy.bounds_Nav.Intersects(helicopter.bounds_Nav))
+                                                    if (helicopter.alive && helicopter.ID != newHelicopter.ID)
+                                                        if (newHelicopter.bounds_Nav.Intersects(helicopter.bounds_Nav))
                                                         {
-                                                            dummy.alive = false;
+                                                            newHelicopter.alive = false;
                                                             break;
                                                         }
 
                                                 // A fresh helicopter must not show a shield flash
                                                 // left over from the slot's last use.
-                                                dummy.shieldFlare = false;
+                                                newHelicopter.shieldFlare = false;
                                                 break;
                                             }
                                     }
                                     else if (chance == 2)
                                     {
-                                        foreach (Tank dummy in tanks)
-                                            if (!dummy.alive)
+                                        foreach (Tank newTank in tanks)
+                                            if (!newTank.alive)
                                             {
                                                 if (gameLevel == 1)
                                                     chance = 1;
                                                 else if (gameLevel == 2)
-                                                    chance = (byte)diceRoll.Next(0, 8);
+                                                    chance = diceRoll.Next(0, 8);
                                                 else if (gameLevel == 3)
-                                                    chance = (byte)diceRoll.Next(0, 4);
+                                                    chance = diceRoll.Next(0, 4);
                                                 else
-                                                    chance = (byte)diceRoll.Next(0, 2);
+                                                    chance = diceRoll.Next(0, 2);
 
                                                 if (chance == 0)
-                                                    dummy.type = "Blue";
+                                                    newTank.type = "Blue";
                                                 else
-                                                    dummy.type = "Green";
+                                                    newTank.type = "Green";
 
                                                 // Blue tanks have twice the health of green ones, 16
                                                 // against 8.
-                                                if (dummy.type == "Blue")
-                                                    dummy.health = 16;
+                                                if (newTank.type == "Blue")
+                                                    newTank.health = 16;
                                                 else
-                                                    dummy.health = 8;
+                                                    newTank.health = 8;
 
                                                 chance = diceRoll.Next(0, 2);
 
                                                 if (chance == 0)
-                                                    dummy.position.X = saucerXY.X - 1280;
+                                                    newTank.position.X = saucerXY.X - 1280;
                                                 else
-                                                    dummy.position.X = saucerXY.X + 1280;
+                                                    newTank.position.X = saucerXY.X + 1280;
 
                                                 // Ground units spawn at y 544, the ground line that
                                                 // falling people also settle on.
-                                                dummy.position.Y = 544;
+                                                newTank.position.Y = 544;
 
-                                                dummy.bounds_Hit = new Rectangle((int)dummy.position.X + 4, (int)dummy.position.Y + 11, 55, 21);
-                                                dummy.bounds_Nav = new Rectangle((int)dummy.position.X, (int)dummy.position.Y, 64, 32);
+                                                newTank.bounds_Hit = new Rectangle((int)newTank.position.X + 4, (int)newTank.position.Y + 11, 55, 21);
+                                                newTank.bounds_Nav = new Rectangle((int)newTank.position.X, (int)newTank.position.Y, 64, 32);
 
                                                 // The cannon pivot sits at (31, 14) inside the 64x32
                                                 // sprite. Tank shots leave from here and it is
                                                 // refreshed every frame the tank moves.
-                                                dummy.cannonPOS = new Vector2(dummy.position.X + 31, dummy.position.Y + 14);
+                                                newTank.cannonPOS = new Vector2(newTank.position.X + 31, newTank.position.Y + 14);
 
-                                                dummy.recharge = 0;
+                                                newTank.recharge = 0;
 
-                                                dummy.alive = true;
+                                                newTank.alive = true;
 
                                                 foreach (Tank tank in tanks)
-                                                    if (tank.alive && tank.ID != dummy.ID)
-                                                        if (dummy.bounds_Nav.Intersects(tank.bounds_Nav))
+                                                    if (tank.alive && tank.ID != newTank.ID)
+                                                        if (newTank.bounds_Nav.Intersects(tank.bounds_Nav))
                                                         {
-                                                            dummy.alive = false;
+                                                            newTank.alive = false;
                                                             break;
                                                         }
 
                                                 // firing marks the muzzle-flash period and must
                                                 // start cleared, or a recycled slot could show a
                                                 // flash at once.
-                                                dummy.firing = false;
+                                                newTank.firing = false;
                                                 break;
                                             }
                                     }
                                     else
                                     {
-                                        foreach (Soldier dummy in soldiers)
-                                            if (!dummy.alive)
+                                        foreach (Soldier newSoldier in soldiers)
+                                            if (!newSoldier.alive)
                                             {
                                                 if (gameLevel == 1)
                                                     chance = 1;
                                                 else if (gameLevel == 2)
-                                                    chance = (byte)diceRoll.Next(0, 8);
+                                                    chance = diceRoll.Next(0, 8);
                                                 else if (gameLevel == 3)
-                                                    chance = (byte)diceRoll.Next(0, 4);
+                                                    chance = diceRoll.Next(0, 4);
                                                 else
-                                                    chance = (byte)diceRoll.Next(0, 2);
+                                                    chance = diceRoll.Next(0, 2);
 
                                                 if (chance == 0)
-                                                    dummy.type = "Blue";
+                                                    newSoldier.type = "Blue";
                                                 else
-                                                    dummy.type = "Green";
+                                                    newSoldier.type = "Green";
 
                                                 // One point of health, so any friendly projectile
                                                 // kills a soldier.
-                                                dummy.health = 1;
+                                                newSoldier.health = 1;
 
                                                 chance = diceRoll.Next(0, 2);
 
                                                 if (chance == 0)
-                                                    dummy.position.X = saucerXY.X - 1280;
+                                                    newSoldier.position.X = saucerXY.X - 1280;
                                                 else
-                                                    dummy.position.X = saucerXY.X + 1280;
+                                                    newSoldier.position.X = saucerXY.X + 1280;
 
-                                                dummy.position.Y = 544;
+                                                newSoldier.position.Y = 544;
 
-                                                dummy.bounds_Hit = new Rectangle((int)dummy.position.X + 11, (int)dummy.position.Y + 12, 9, 20);
-                                                dummy.bounds_Nav = new Rectangle((int)dummy.position.X, (int)dummy.position.Y, 32, 32);
+                                                newSoldier.bounds_Hit = new Rectangle((int)newSoldier.position.X + 11, (int)newSoldier.position.Y + 12, 9, 20);
+                                                newSoldier.bounds_Nav = new Rectangle((int)newSoldier.position.X, (int)newSoldier.position.Y, 32, 32);
 
                                                 // Next(0, 3) gives guns 2 in 3 and rockets 1 in 3.
                                                 chance = diceRoll.Next(0, 3);
 
-                                                dummy.recharge = 0;
+                                                newSoldier.recharge = 0;
 
                                                 if (chance < 2)
-                                                    dummy.armament = "Gun";
+                                                    newSoldier.armament = "Gun";
                                                 else
-                                                    dummy.armament = "Rocket";
+                                                    newSoldier.armament = "Rocket";
 
-                                                if (dummy.armament == "Gun")
-                                                    dummy.armamentPOS = new Vector2(dummy.position.X + 16, dummy.position.Y + 16);
+                                                if (newSoldier.armament == "Gun")
+                                                    newSoldier.armamentPOS = new Vector2(newSoldier.position.X + 16, newSoldier.position.Y + 16);
                                                 else
-                                                    dummy.armamentPOS = new Vector2(dummy.position.X + 16, dummy.position.Y + 16);
+                                                    newSoldier.armamentPOS = new Vector2(newSoldier.position.X + 16, newSoldier.position.Y + 16);
 
-                                                if (dummy.position.X > saucerXY.X + 64)
-                                                    dummy.facing = "Left";
+                                                if (newSoldier.position.X > saucerXY.X + 64)
+                                                    newSoldier.facing = "Left";
                                                 else
-                                                    dummy.facing = "Right";
+                                                    newSoldier.facing = "Right";
 
-                                                dummy.alive = true;
+                                                newSoldier.alive = true;
 
                                                 foreach (Soldier soldier in soldiers)
-                                                    if (soldier.alive && soldier.ID != dummy.ID)
-                                                        if (dummy.bounds_Nav.Intersects(soldier.bounds_Nav))
+                                                    if (soldier.alive && soldier.ID != newSoldier.ID)
+                                                        if (newSoldier.bounds_Nav.Intersects(soldier.bounds_Nav))
                                                         {
-                                                            dummy.alive = false;
+                                                            newSoldier.alive = false;
                                                             break;
                                                         }
 
@@ -1417,15 +1417,15 @@ namespace Invasion_One
                                     // runs short.
                                     chance = diceRoll.Next(5, 16);
 
-                                    foreach (Blood fresh in blood)
-                                        if (!fresh.alive)
+                                    foreach (Blood bloodDrop in blood)
+                                        if (!bloodDrop.alive)
                                         {
-                                            fresh.alive = true;
+                                            bloodDrop.alive = true;
 
-                                            fresh.speed = (byte)diceRoll.Next(4, 7);
+                                            bloodDrop.speed = (byte)diceRoll.Next(4, 7);
                                             // Each drop waits 120 frames before it appears under
                                             // the saucer (see the blood loop below).
-                                            fresh.timer = 120;
+                                            bloodDrop.timer = 120;
 
                                             chance -= 1;
 
@@ -1593,8 +1593,8 @@ namespace Invasion_One
                         // fresh every frame.
                         helicoptersAlive = false;
 
-                        foreach (Helicopter dummy in helicopters)
-                            if (dummy.alive)
+                        foreach (Helicopter helicopter in helicopters)
+                            if (helicopter.alive)
                             {
                                 helicoptersAlive = true;
                                 break;
@@ -1650,9 +1650,9 @@ namespace Invasion_One
                                     helicopter.bounds_Hit = new Rectangle((int)helicopter.position.X + 3, (int)helicopter.position.Y, 58, 25);
                                     helicopter.bounds_Nav = new Rectangle((int)helicopter.position.X, (int)helicopter.position.Y, 64, 32);
 
-                                    foreach (Helicopter dummy in helicopters)
-                                        if (dummy.alive && dummy.position != helicopter.position)
-                                            if (helicopter.bounds_Nav.Intersects(dummy.bounds_Nav))
+                                    foreach (Helicopter other in helicopters)
+                                        if (other.alive && other.position != helicopter.position)
+                                            if (helicopter.bounds_Nav.Intersects(other.bounds_Nav))
                                             {
                                                 helicopter.position.X += 2;
                                                 helicopter.bounds_Hit = new Rectangle((int)helicopter.position.X + 3, (int)helicopter.position.Y, 58, 25);
@@ -1666,9 +1666,9 @@ namespace Invasion_One
                                     helicopter.bounds_Hit = new Rectangle((int)helicopter.position.X + 3, (int)helicopter.position.Y, 58, 25);
                                     helicopter.bounds_Nav = new Rectangle((int)helicopter.position.X, (int)helicopter.position.Y, 64, 32);
 
-                                    foreach (Helicopter dummy in helicopters)
-                                        if (dummy.alive && dummy.position != helicopter.position)
-                                            if (helicopter.bounds_Nav.Intersects(dummy.bounds_Nav))
+                                    foreach (Helicopter other in helicopters)
+                                        if (other.alive && other.position != helicopter.position)
+                                            if (helicopter.bounds_Nav.Intersects(other.bounds_Nav))
                                             {
                                                 helicopter.position.X -= 2;
                                                 helicopter.bounds_Hit = new Rectangle((int)helicopter.position.X + 3, (int)helicopter.position.Y, 58, 25);
@@ -1685,9 +1685,9 @@ namespace Invasion_One
                                     helicopter.bounds_Hit = new Rectangle((int)helicopter.position.X + 3, (int)helicopter.position.Y, 58, 25);
                                     helicopter.bounds_Nav = new Rectangle((int)helicopter.position.X, (int)helicopter.position.Y, 64, 32);
 
-                                    foreach (Helicopter dummy in helicopters)
-                                        if (dummy.alive && dummy.position != helicopter.position)
-                                            if (helicopter.bounds_Nav.Intersects(dummy.bounds_Nav))
+                                    foreach (Helicopter other in helicopters)
+                                        if (other.alive && other.position != helicopter.position)
+                                            if (helicopter.bounds_Nav.Intersects(other.bounds_Nav))
                                             {
                                                 helicopter.position.Y += 1;
                                                 helicopter.bounds_Hit = new Rectangle((int)helicopter.position.X + 3, (int)helicopter.position.Y, 58, 25);
@@ -1701,9 +1701,9 @@ namespace Invasion_One
                                     helicopter.bounds_Hit = new Rectangle((int)helicopter.position.X + 3, (int)helicopter.position.Y, 58, 25);
                                     helicopter.bounds_Nav = new Rectangle((int)helicopter.position.X, (int)helicopter.position.Y, 64, 32);
 
-                                    foreach (Helicopter dummy in helicopters)
-                                        if (dummy.alive && dummy.position != helicopter.position)
-                                            if (helicopter.bounds_Nav.Intersects(dummy.bounds_Nav))
+                                    foreach (Helicopter other in helicopters)
+                                        if (other.alive && other.position != helicopter.position)
+                                            if (helicopter.bounds_Nav.Intersects(other.bounds_Nav))
                                             {
                                                 helicopter.position.Y -= 1;
                                                 helicopter.bounds_Hit = new Rectangle((int)helicopter.position.X + 3, (int)helicopter.position.Y, 58, 25);
@@ -1825,13 +1825,13 @@ namespace Invasion_One
 
                                     chance = diceRoll.Next(5, 16);
 
-                                    foreach (Blood fresh in blood)
-                                        if (!fresh.alive)
+                                    foreach (Blood bloodDrop in blood)
+                                        if (!bloodDrop.alive)
                                         {
-                                            fresh.alive = true;
+                                            bloodDrop.alive = true;
 
-                                            fresh.speed = (byte)diceRoll.Next(4, 7);
-                                            fresh.timer = 120;
+                                            bloodDrop.speed = (byte)diceRoll.Next(4, 7);
+                                            bloodDrop.timer = 120;
 
                                             chance -= 1;
 
@@ -1944,9 +1944,9 @@ namespace Invasion_One
                                                 soldier.bounds_Hit = new Rectangle((int)soldier.position.X + 11, (int)soldier.position.Y + 12, 9, 20);
                                                 soldier.bounds_Nav = new Rectangle((int)soldier.position.X, (int)soldier.position.Y, 32, 32);
 
-                                                foreach (Soldier dummy in soldiers)
-                                                    if (dummy.alive && dummy.position != soldier.position)
-                                                        if (soldier.bounds_Nav.Intersects(dummy.bounds_Nav))
+                                                foreach (Soldier other in soldiers)
+                                                    if (other.alive && other.position != soldier.position)
+                                                        if (soldier.bounds_Nav.Intersects(other.bounds_Nav))
                                                         {
                                                             soldier.position.X += 1;
                                                             soldier.bounds_Hit = new Rectangle((int)soldier.position.X + 11, (int)soldier.position.Y + 12, 9, 20);
@@ -1960,9 +1960,9 @@ namespace Invasion_One
                                                 soldier.bounds_Hit = new Rectangle((int)soldier.position.X + 11, (int)soldier.position.Y + 12, 9, 20);
                                                 soldier.bounds_Nav = new Rectangle((int)soldier.position.X, (int)soldier.position.Y, 32, 32);
 
-                                                foreach (Soldier dummy in soldiers)
-                                                    if (dummy.alive && dummy.position != soldier.position)
-                                                        if (soldier.bounds_Nav.Intersects(dummy.bounds_Nav))
+                                                foreach (Soldier other in soldiers)
+                                                    if (other.alive && other.position != soldier.position)
+                                                        if (soldier.bounds_Nav.Intersects(other.bounds_Nav))
                                                         {
                                                             soldier.position.X -= 1;
                                                             soldier.bounds_Hit = new Rectangle((int)soldier.position.X + 11, (int)soldier.position.Y + 12, 9, 20);
@@ -2017,7 +2017,7 @@ namespace Invasion_One
 
                                                                     projectile.name = "Soldier Bullet";
 
-                                                                    projectile.position = new Vector2(soldier.armamentPOS.X, soldier.armamentPOS.Y);
+                                                                    projectile.position = soldier.armamentPOS;
 
                                                                     projectile.bounds = new Rectangle((int)projectile.position.X, (int)projectile.position.Y, 8, 8);
 
@@ -2035,7 +2035,7 @@ namespace Invasion_One
 
                                                                     projectile.name = "Rocket";
 
-                                                                    projectile.position = new Vector2(soldier.armamentPOS.X, soldier.armamentPOS.Y);
+                                                                    projectile.position = soldier.armamentPOS;
 
                                                                     projectile.bounds = new Rectangle((int)projectile.position.X, (int)projectile.position.Y, 8, 8);
 
@@ -2056,7 +2056,7 @@ namespace Invasion_One
 
                                                                     projectile.name = "Soldier Minibolt";
 
-                                                                    projectile.position = new Vector2(soldier.armamentPOS.X, soldier.armamentPOS.Y);
+                                                                    projectile.position = soldier.armamentPOS;
 
                                                                     projectile.bounds = new Rectangle((int)projectile.position.X, (int)projectile.position.Y, 8, 8);
 
@@ -2074,7 +2074,7 @@ namespace Invasion_One
 
                                                                     projectile.name = "Soldier Pulse";
 
-                                                                    projectile.position = new Vector2(soldier.armamentPOS.X, soldier.armamentPOS.Y);
+                                                                    projectile.position = soldier.armamentPOS;
 
                                                                     projectile.bounds = new Rectangle((int)projectile.position.X - 4, (int)projectile.position.Y - 4, 16, 16);
 
@@ -2110,8 +2110,8 @@ namespace Invasion_One
                         // The tank engine loop plays while any tank is alive.
                         tanksAlive = false;
 
-                        foreach (Tank dummy in tanks)
-                            if (dummy.alive)
+                        foreach (Tank tank in tanks)
+                            if (tank.alive)
                             {
                                 tanksAlive = true;
                                 break;
@@ -2166,9 +2166,9 @@ namespace Invasion_One
                                     tank.bounds_Hit = new Rectangle((int)tank.position.X + 4, (int)tank.position.Y + 11, 55, 21);
                                     tank.bounds_Nav = new Rectangle((int)tank.position.X, (int)tank.position.Y, 64, 32);
 
-                                    foreach (Tank dummy in tanks)
-                                        if (dummy.alive && dummy.position != tank.position)
-                                            if (tank.bounds_Nav.Intersects(dummy.bounds_Nav))
+                                    foreach (Tank other in tanks)
+                                        if (other.alive && other.position != tank.position)
+                                            if (tank.bounds_Nav.Intersects(other.bounds_Nav))
                                             {
                                                 tank.position.X += 2;
                                                 tank.bounds_Hit = new Rectangle((int)tank.position.X + 4, (int)tank.position.Y + 11, 55, 21);
@@ -2182,9 +2182,9 @@ namespace Invasion_One
                                     tank.bounds_Hit = new Rectangle((int)tank.position.X + 4, (int)tank.position.Y + 11, 55, 21);
                                     tank.bounds_Nav = new Rectangle((int)tank.position.X, (int)tank.position.Y, 64, 32);
 
-                                    foreach (Tank dummy in tanks)
-                                        if (dummy.alive && dummy.position != tank.position)
-                                            if (tank.bounds_Nav.Intersects(dummy.bounds_Nav))
+                                    foreach (Tank other in tanks)
+                                        if (other.alive && other.position != tank.position)
+                                            if (tank.bounds_Nav.Intersects(other.bounds_Nav))
                                             {
                                                 tank.position.X -= 2;
                                                 tank.bounds_Hit = new Rectangle((int)tank.position.X + 4, (int)tank.position.Y + 11, 55, 21);
@@ -2230,7 +2230,7 @@ namespace Invasion_One
 
                                                     projectile.name = "Shell";
 
-                                                    projectile.position = new Vector2(tank.cannonPOS.X, tank.cannonPOS.Y);
+                                                    projectile.position = tank.cannonPOS;
 
                                                     projectile.bounds = new Rectangle((int)projectile.position.X, (int)projectile.position.Y, 8, 8);
 
@@ -2250,7 +2250,7 @@ namespace Invasion_One
 
                                                     projectile.name = "Tank Bolt";
 
-                                                    projectile.position = new Vector2(tank.cannonPOS.X, tank.cannonPOS.Y);
+                                                    projectile.position = tank.cannonPOS;
 
                                                     projectile.bounds = new Rectangle((int)projectile.position.X, (int)projectile.position.Y, 16, 16);
 
@@ -3073,29 +3073,29 @@ namespace Invasion_One
                         // Blood drops first wait out their timer and then appear near the saucer's
                         // centre, up to 8 pixels either side. They fall at speed 4..6 pixels per
                         // frame and are removed below y 768.
-                        foreach (Blood splatter in blood)
+                        foreach (Blood bloodDrop in blood)
                         {
-                            if (splatter.alive)
+                            if (bloodDrop.alive)
                             {
-                                if (splatter.timer > 0)
+                                if (bloodDrop.timer > 0)
                                 {
-                                    splatter.timer--;
+                                    bloodDrop.timer--;
 
-                                    if (splatter.timer == 0)
+                                    if (bloodDrop.timer == 0)
                                     {
-                                        splatter.position.X = saucerXY.X + 64;
-                                        splatter.position.X += diceRoll.Next(-8, 9);
+                                        bloodDrop.position.X = saucerXY.X + 64;
+                                        bloodDrop.position.X += diceRoll.Next(-8, 9);
 
-                                        splatter.position.Y = saucerXY.Y + 16;
-                                        splatter.position.Y += splatter.speed;
+                                        bloodDrop.position.Y = saucerXY.Y + 16;
+                                        bloodDrop.position.Y += bloodDrop.speed;
                                     }
                                 }
                                 else
                                 {
-                                    splatter.position.Y += splatter.speed;
+                                    bloodDrop.position.Y += bloodDrop.speed;
 
-                                    if (splatter.position.Y > 768)
-                                        splatter.alive = false;
+                                    if (bloodDrop.position.Y > 768)
+                                        bloodDrop.alive = false;
                                 }
                             }
                         }

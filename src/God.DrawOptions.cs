@@ -34,216 +34,216 @@ namespace Invasion_One
                 // aspectSelect 0 picks the standard layout; every other value picks the widescreen
                 // one. Every backdrop piece takes the same titleAlpha, so the silhouette, ruins,
                 // flames and figure fade together. A piece given its own alpha would fade out of
-                // step. The (int) cast drops any fraction, so 159.7 becomes 159.
-                spriteBatch.Draw(gfxSilhouette, new Vector2(209, 95), null, new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0f);          // OK
+                // step.
+                spriteBatch.Draw(gfxSilhouette, new Vector2(209, 95), null, new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0f);
 
                 // Ruin strips are 128 × 448 columns cut side by side from gfxRuins, with source x
                 // stepping by 128. Screen positions step by 192 or 256, so gaps of 64 or 128 px
                 // are left open. For example, 64–192 is followed by 256. The bottom edge lands at
                 // 320 + 448 = 768.
-                spriteBatch.Draw(gfxRuins, new Vector2(64 - ruinsX, 320), new Rectangle(0, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);                  // OK
-                spriteBatch.Draw(gfxRuins, new Vector2(256 - ruinsX, 320), new Rectangle(128, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);           // OK
-                spriteBatch.Draw(gfxRuins, new Vector2(512 - ruinsX, 320), new Rectangle(256, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);           // OK
+                spriteBatch.Draw(gfxRuins, new Vector2(64 - ruinsX, 320), new Rectangle(0, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins, new Vector2(256 - ruinsX, 320), new Rectangle(128, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins, new Vector2(512 - ruinsX, 320), new Rectangle(256, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
                 // Flames A–R fall inside the strip drawn at 704, which spans 704–832. Here 723 to
                 // 826 + 3 = 829 all lie within it, yet they are issued before that strip. Which
                 // one ends on top depends on the depth values, 0.2 for flames against 0.1 for
                 // ruins, when the batch was begun in a depth-sorting mode. Otherwise it depends on
                 // call order. Moving these calls changes the result in one case and not the other.
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(723 - ruinsX, 330), new Rectangle(ruinsFrame_A * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);      // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(810 - ruinsX, 330), new Rectangle(ruinsFrame_B * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(730 - ruinsX, 339), new Rectangle(ruinsFrame_C * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(762 - ruinsX, 339), new Rectangle(ruinsFrame_D * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(771 - ruinsX, 339), new Rectangle(ruinsFrame_E * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(730 - ruinsX, 346), new Rectangle(ruinsFrame_F * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(762 - ruinsX, 346), new Rectangle(ruinsFrame_G * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(771 - ruinsX, 346), new Rectangle(ruinsFrame_H * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(778 - ruinsX, 346), new Rectangle(ruinsFrame_I * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(762 - ruinsX, 355), new Rectangle(ruinsFrame_J * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(803 - ruinsX, 355), new Rectangle(ruinsFrame_K * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(778 - ruinsX, 378), new Rectangle(ruinsFrame_L * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(755 - ruinsX, 387), new Rectangle(ruinsFrame_N * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(810 - ruinsX, 387), new Rectangle(ruinsFrame_O * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(771 - ruinsX, 410), new Rectangle(ruinsFrame_P * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(826 - ruinsX, 426), new Rectangle(ruinsFrame_Q * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(746 - ruinsX, 442), new Rectangle(ruinsFrame_R * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(723 - ruinsX, 330), new Rectangle(ruinsFrame_A * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(810 - ruinsX, 330), new Rectangle(ruinsFrame_B * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(730 - ruinsX, 339), new Rectangle(ruinsFrame_C * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(762 - ruinsX, 339), new Rectangle(ruinsFrame_D * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(771 - ruinsX, 339), new Rectangle(ruinsFrame_E * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(730 - ruinsX, 346), new Rectangle(ruinsFrame_F * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(762 - ruinsX, 346), new Rectangle(ruinsFrame_G * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(771 - ruinsX, 346), new Rectangle(ruinsFrame_H * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(778 - ruinsX, 346), new Rectangle(ruinsFrame_I * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(762 - ruinsX, 355), new Rectangle(ruinsFrame_J * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(803 - ruinsX, 355), new Rectangle(ruinsFrame_K * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(778 - ruinsX, 378), new Rectangle(ruinsFrame_L * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(755 - ruinsX, 387), new Rectangle(ruinsFrame_N * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(810 - ruinsX, 387), new Rectangle(ruinsFrame_O * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(771 - ruinsX, 410), new Rectangle(ruinsFrame_P * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(826 - ruinsX, 426), new Rectangle(ruinsFrame_Q * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(746 - ruinsX, 442), new Rectangle(ruinsFrame_R * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
 
-                spriteBatch.Draw(gfxRuins, new Vector2(704 - ruinsX, 320), new Rectangle(384, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);           // OK
-                spriteBatch.Draw(gfxRuins, new Vector2(960 - ruinsX, 320), new Rectangle(512, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);           // OK
-                spriteBatch.Draw(gfxRuins, new Vector2(1152 - ruinsX, 320), new Rectangle(640, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);           // OK
-                spriteBatch.Draw(gfxRuins, new Vector2(1344 - ruinsX, 320), new Rectangle(768, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);           // OK
-                spriteBatch.Draw(gfxRuins, new Vector2(1600 - ruinsX, 320), new Rectangle(896, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);           // OK
-                spriteBatch.Draw(gfxRuins, new Vector2(1856 - ruinsX, 320), new Rectangle(1024, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);           // OK
+                spriteBatch.Draw(gfxRuins, new Vector2(704 - ruinsX, 320), new Rectangle(384, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins, new Vector2(960 - ruinsX, 320), new Rectangle(512, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins, new Vector2(1152 - ruinsX, 320), new Rectangle(640, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins, new Vector2(1344 - ruinsX, 320), new Rectangle(768, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins, new Vector2(1600 - ruinsX, 320), new Rectangle(896, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins, new Vector2(1856 - ruinsX, 320), new Rectangle(1024, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
 
                // lightToggle chooses between two same-sized strips, source x 1152 or 1280, for the
                // slot at 2048. Swapping them moves nothing else on screen.
                if(lightToggle == false)
-                    spriteBatch.Draw(gfxRuins, new Vector2(2048 - ruinsX, 320), new Rectangle(1152, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);           // OK
+                    spriteBatch.Draw(gfxRuins, new Vector2(2048 - ruinsX, 320), new Rectangle(1152, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
                 else
-                    spriteBatch.Draw(gfxRuins, new Vector2(2048 - ruinsX, 320), new Rectangle(1280, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);           // OK
+                    spriteBatch.Draw(gfxRuins, new Vector2(2048 - ruinsX, 320), new Rectangle(1280, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
 
 
-                spriteBatch.Draw(gfxRuins, new Vector2(2304 - ruinsX, 320), new Rectangle(1408, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);           // OK
-                spriteBatch.Draw(gfxRuins, new Vector2(2560 - ruinsX, 320), new Rectangle(1536, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);           // OK
-                spriteBatch.Draw(gfxRuins, new Vector2(2816 - ruinsX, 320), new Rectangle(1664, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);           // OK
+                spriteBatch.Draw(gfxRuins, new Vector2(2304 - ruinsX, 320), new Rectangle(1408, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins, new Vector2(2560 - ruinsX, 320), new Rectangle(1536, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins, new Vector2(2816 - ruinsX, 320), new Rectangle(1664, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
                 // Flames S–Z sit inside the strip at 2816, spanning 2816–2944 (2826 to 2938 + 3 =
                 // 2941), and are issued after it.
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(2826 - ruinsX, 499), new Rectangle(ruinsFrame_S * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(2938 - ruinsX, 506), new Rectangle(ruinsFrame_T * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(2906 - ruinsX, 522), new Rectangle(ruinsFrame_U * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(2867 - ruinsX, 538), new Rectangle(ruinsFrame_V * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(2931 - ruinsX, 547), new Rectangle(ruinsFrame_W * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(2835 - ruinsX, 554), new Rectangle(ruinsFrame_X * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(2890 - ruinsX, 586), new Rectangle(ruinsFrame_Y * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(2922 - ruinsX, 602), new Rectangle(ruinsFrame_Z * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(2826 - ruinsX, 499), new Rectangle(ruinsFrame_S * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(2938 - ruinsX, 506), new Rectangle(ruinsFrame_T * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(2906 - ruinsX, 522), new Rectangle(ruinsFrame_U * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(2867 - ruinsX, 538), new Rectangle(ruinsFrame_V * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(2931 - ruinsX, 547), new Rectangle(ruinsFrame_W * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(2835 - ruinsX, 554), new Rectangle(ruinsFrame_X * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(2890 - ruinsX, 586), new Rectangle(ruinsFrame_Y * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(2922 - ruinsX, 602), new Rectangle(ruinsFrame_Z * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
 
                 // Flames AA–AG lie inside the strip at 1344, which spans 1344–1472: 1347 to 1459 +
                 // 3 = 1462. Unlike A–R they are issued after their strip, so in call order they
                 // land on top. Frames are 3 × 3 px, so frame n starts at x = 3 × n.
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(1395 - ruinsX, 451), new Rectangle(ruinsFrame_AA * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(1363 - ruinsX, 458), new Rectangle(ruinsFrame_AB * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(1459 - ruinsX, 467), new Rectangle(ruinsFrame_AC * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(1354 - ruinsX, 474), new Rectangle(ruinsFrame_AD * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(1379 - ruinsX, 483), new Rectangle(ruinsFrame_AE * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(1347 - ruinsX, 499), new Rectangle(ruinsFrame_AF * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(1386 - ruinsX, 515), new Rectangle(ruinsFrame_AG * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(1395 - ruinsX, 451), new Rectangle(ruinsFrame_AA * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(1363 - ruinsX, 458), new Rectangle(ruinsFrame_AB * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(1459 - ruinsX, 467), new Rectangle(ruinsFrame_AC * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(1354 - ruinsX, 474), new Rectangle(ruinsFrame_AD * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(1379 - ruinsX, 483), new Rectangle(ruinsFrame_AE * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(1347 - ruinsX, 499), new Rectangle(ruinsFrame_AF * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(1386 - ruinsX, 515), new Rectangle(ruinsFrame_AG * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
 
-                spriteBatch.Draw(gfxRuins, new Vector2(3008 - ruinsX, 320), new Rectangle(1792, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);           // OK
-                spriteBatch.Draw(gfxRuins, new Vector2(3264 - ruinsX, 320), new Rectangle(1920, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);           // OK
+                spriteBatch.Draw(gfxRuins, new Vector2(3008 - ruinsX, 320), new Rectangle(1792, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins, new Vector2(3264 - ruinsX, 320), new Rectangle(1920, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
                 // gfxRuins moves to its second row of strips here (y = 448), after first-row
                 // columns up to x = 1920.
-                spriteBatch.Draw(gfxRuins, new Vector2(3520 - ruinsX, 320), new Rectangle(0, 448, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);           // OK
+                spriteBatch.Draw(gfxRuins, new Vector2(3520 - ruinsX, 320), new Rectangle(0, 448, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
                 // The figure is 13 px tall, so 307 + 13 = 320 puts its bottom edge exactly on the
                 // top of the strip at 3520 (x 3520–3648). Frames are 14 px wide, so frame n starts
                 // at x = 14 × n; frame 3 starts at 42.
-                spriteBatch.Draw(gfxRuins_Coward, new Vector2(3580 - ruinsX, 307), new Rectangle(ruinsFrame_M * 14, 0, 14, 13), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);           // OK
+                spriteBatch.Draw(gfxRuins_Coward, new Vector2(3580 - ruinsX, 307), new Rectangle(ruinsFrame_M * 14, 0, 14, 13), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
 
-                spriteBatch.Draw(gfxRuins, new Vector2(3712 - ruinsX, 320), new Rectangle(128, 448, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);         // OK
+                spriteBatch.Draw(gfxRuins, new Vector2(3712 - ruinsX, 320), new Rectangle(128, 448, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
                 // From here to 4992 the opening stretch repeats exactly. Each strip and each flame
                 // A–R sits 3840 px to the right of its twin: 64 + 3840 = 3904, 704 + 3840 = 4544,
                 // 723 + 3840 = 4563. So with ruinsX at 3840 the screen shows the same picture as
                 // at 0. Any change to the opening strips or to flames A–R has to be copied here
                 // with +3840, or the two stretches stop matching.
-                spriteBatch.Draw(gfxRuins, new Vector2(3904 - ruinsX, 320), new Rectangle(0, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);           // OK
-                spriteBatch.Draw(gfxRuins, new Vector2(4096 - ruinsX, 320), new Rectangle(128, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);         // OK
-                spriteBatch.Draw(gfxRuins, new Vector2(4352 - ruinsX, 320), new Rectangle(256, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);         // OK
-                spriteBatch.Draw(gfxRuins, new Vector2(4544 - ruinsX, 320), new Rectangle(384, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);         // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4563 - ruinsX, 330), new Rectangle(ruinsFrame_A * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4650 - ruinsX, 330), new Rectangle(ruinsFrame_B * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4570 - ruinsX, 339), new Rectangle(ruinsFrame_C * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4602 - ruinsX, 339), new Rectangle(ruinsFrame_D * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4611 - ruinsX, 339), new Rectangle(ruinsFrame_E * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4570 - ruinsX, 346), new Rectangle(ruinsFrame_F * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4602 - ruinsX, 346), new Rectangle(ruinsFrame_G * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4611 - ruinsX, 346), new Rectangle(ruinsFrame_H * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4618 - ruinsX, 346), new Rectangle(ruinsFrame_I * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4602 - ruinsX, 355), new Rectangle(ruinsFrame_J * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4643 - ruinsX, 355), new Rectangle(ruinsFrame_K * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4618 - ruinsX, 378), new Rectangle(ruinsFrame_L * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4595 - ruinsX, 387), new Rectangle(ruinsFrame_N * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4650 - ruinsX, 387), new Rectangle(ruinsFrame_O * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4611 - ruinsX, 410), new Rectangle(ruinsFrame_P * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4666 - ruinsX, 426), new Rectangle(ruinsFrame_Q * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4586 - ruinsX, 442), new Rectangle(ruinsFrame_R * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
+                spriteBatch.Draw(gfxRuins, new Vector2(3904 - ruinsX, 320), new Rectangle(0, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins, new Vector2(4096 - ruinsX, 320), new Rectangle(128, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins, new Vector2(4352 - ruinsX, 320), new Rectangle(256, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins, new Vector2(4544 - ruinsX, 320), new Rectangle(384, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4563 - ruinsX, 330), new Rectangle(ruinsFrame_A * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4650 - ruinsX, 330), new Rectangle(ruinsFrame_B * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4570 - ruinsX, 339), new Rectangle(ruinsFrame_C * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4602 - ruinsX, 339), new Rectangle(ruinsFrame_D * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4611 - ruinsX, 339), new Rectangle(ruinsFrame_E * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4570 - ruinsX, 346), new Rectangle(ruinsFrame_F * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4602 - ruinsX, 346), new Rectangle(ruinsFrame_G * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4611 - ruinsX, 346), new Rectangle(ruinsFrame_H * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4618 - ruinsX, 346), new Rectangle(ruinsFrame_I * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4602 - ruinsX, 355), new Rectangle(ruinsFrame_J * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4643 - ruinsX, 355), new Rectangle(ruinsFrame_K * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4618 - ruinsX, 378), new Rectangle(ruinsFrame_L * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4595 - ruinsX, 387), new Rectangle(ruinsFrame_N * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4650 - ruinsX, 387), new Rectangle(ruinsFrame_O * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4611 - ruinsX, 410), new Rectangle(ruinsFrame_P * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4666 - ruinsX, 426), new Rectangle(ruinsFrame_Q * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4586 - ruinsX, 442), new Rectangle(ruinsFrame_R * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
 
                 // The last strip ends at 4992 + 128 = 5120. With ruinsX at 3840 that edge is at x
                 // = 1280, so the repeated stretch fills a view up to 1280 px wide.
-                spriteBatch.Draw(gfxRuins, new Vector2(4800 - ruinsX, 320), new Rectangle(512, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);          // OK
-                spriteBatch.Draw(gfxRuins, new Vector2(4992 - ruinsX, 320), new Rectangle(640, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);           // OK
+                spriteBatch.Draw(gfxRuins, new Vector2(4800 - ruinsX, 320), new Rectangle(512, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins, new Vector2(4992 - ruinsX, 320), new Rectangle(640, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
             }
             else
             {
                 // The silhouette moves by +128, −24 against the standard layout (209, 95 → 337,
                 // 71). The +128 equals (1280 − 1024) / 2, the same shift that moves centred text
                 // from 512 to 640 below.
-                spriteBatch.Draw(gfxSilhouette, new Vector2(337, 71), null, new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0f);          // OK
+                spriteBatch.Draw(gfxSilhouette, new Vector2(337, 71), null, new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0f);
 
                 // Same scene as the standard branch at the same x positions, raised 48 px: 320 →
                 // 272, 330 → 282, 307 → 259. The strip bottom lands at 272 + 448 = 720. Any
                 // coordinate edited in one branch has to be edited in the other with this offset.
-                spriteBatch.Draw(gfxRuins, new Vector2(64 - ruinsX, 272), new Rectangle(0, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);           // OK
-                spriteBatch.Draw(gfxRuins, new Vector2(256 - ruinsX, 272), new Rectangle(128, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);         // OK
-                spriteBatch.Draw(gfxRuins, new Vector2(512 - ruinsX, 272), new Rectangle(256, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);         // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(723 - ruinsX, 282), new Rectangle(ruinsFrame_A * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);   // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(810 - ruinsX, 282), new Rectangle(ruinsFrame_B * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);   // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(730 - ruinsX, 291), new Rectangle(ruinsFrame_C * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);   // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(762 - ruinsX, 291), new Rectangle(ruinsFrame_D * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);   // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(771 - ruinsX, 291), new Rectangle(ruinsFrame_E * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);   // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(730 - ruinsX, 298), new Rectangle(ruinsFrame_F * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);   // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(762 - ruinsX, 298), new Rectangle(ruinsFrame_G * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);   // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(771 - ruinsX, 298), new Rectangle(ruinsFrame_H * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);   // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(778 - ruinsX, 298), new Rectangle(ruinsFrame_I * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);   // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(762 - ruinsX, 307), new Rectangle(ruinsFrame_J * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);   // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(803 - ruinsX, 307), new Rectangle(ruinsFrame_K * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);   // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(778 - ruinsX, 330), new Rectangle(ruinsFrame_L * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);   // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(755 - ruinsX, 339), new Rectangle(ruinsFrame_N * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);   // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(810 - ruinsX, 339), new Rectangle(ruinsFrame_O * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);   // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(771 - ruinsX, 362), new Rectangle(ruinsFrame_P * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);   // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(826 - ruinsX, 378), new Rectangle(ruinsFrame_Q * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);   // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(746 - ruinsX, 394), new Rectangle(ruinsFrame_R * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);   // OK
+                spriteBatch.Draw(gfxRuins, new Vector2(64 - ruinsX, 272), new Rectangle(0, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins, new Vector2(256 - ruinsX, 272), new Rectangle(128, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins, new Vector2(512 - ruinsX, 272), new Rectangle(256, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(723 - ruinsX, 282), new Rectangle(ruinsFrame_A * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(810 - ruinsX, 282), new Rectangle(ruinsFrame_B * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(730 - ruinsX, 291), new Rectangle(ruinsFrame_C * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(762 - ruinsX, 291), new Rectangle(ruinsFrame_D * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(771 - ruinsX, 291), new Rectangle(ruinsFrame_E * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(730 - ruinsX, 298), new Rectangle(ruinsFrame_F * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(762 - ruinsX, 298), new Rectangle(ruinsFrame_G * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(771 - ruinsX, 298), new Rectangle(ruinsFrame_H * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(778 - ruinsX, 298), new Rectangle(ruinsFrame_I * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(762 - ruinsX, 307), new Rectangle(ruinsFrame_J * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(803 - ruinsX, 307), new Rectangle(ruinsFrame_K * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(778 - ruinsX, 330), new Rectangle(ruinsFrame_L * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(755 - ruinsX, 339), new Rectangle(ruinsFrame_N * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(810 - ruinsX, 339), new Rectangle(ruinsFrame_O * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(771 - ruinsX, 362), new Rectangle(ruinsFrame_P * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(826 - ruinsX, 378), new Rectangle(ruinsFrame_Q * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(746 - ruinsX, 394), new Rectangle(ruinsFrame_R * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
 
-                spriteBatch.Draw(gfxRuins, new Vector2(704 - ruinsX, 272), new Rectangle(384, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);         // OK
-                spriteBatch.Draw(gfxRuins, new Vector2(960 - ruinsX, 272), new Rectangle(512, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);         // OK
-                spriteBatch.Draw(gfxRuins, new Vector2(1152 - ruinsX, 272), new Rectangle(640, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);        // OK
-                spriteBatch.Draw(gfxRuins, new Vector2(1344 - ruinsX, 272), new Rectangle(768, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);       // OK
-                spriteBatch.Draw(gfxRuins, new Vector2(1600 - ruinsX, 272), new Rectangle(896, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);       // OK
-                spriteBatch.Draw(gfxRuins, new Vector2(1856 - ruinsX, 272), new Rectangle(1024, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);     // OK
+                spriteBatch.Draw(gfxRuins, new Vector2(704 - ruinsX, 272), new Rectangle(384, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins, new Vector2(960 - ruinsX, 272), new Rectangle(512, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins, new Vector2(1152 - ruinsX, 272), new Rectangle(640, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins, new Vector2(1344 - ruinsX, 272), new Rectangle(768, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins, new Vector2(1600 - ruinsX, 272), new Rectangle(896, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins, new Vector2(1856 - ruinsX, 272), new Rectangle(1024, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
 
                 if(lightToggle == false)
-                    spriteBatch.Draw(gfxRuins, new Vector2(2048 - ruinsX, 272), new Rectangle(1152, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);   // OK
+                    spriteBatch.Draw(gfxRuins, new Vector2(2048 - ruinsX, 272), new Rectangle(1152, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
                 else
-                    spriteBatch.Draw(gfxRuins, new Vector2(2048 - ruinsX, 272), new Rectangle(1280, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);   // OK
+                    spriteBatch.Draw(gfxRuins, new Vector2(2048 - ruinsX, 272), new Rectangle(1280, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
 
 
-                spriteBatch.Draw(gfxRuins, new Vector2(2304 - ruinsX, 272), new Rectangle(1408, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);          // OK
-                spriteBatch.Draw(gfxRuins, new Vector2(2560 - ruinsX, 272), new Rectangle(1536, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);         // OK
-                spriteBatch.Draw(gfxRuins, new Vector2(2816 - ruinsX, 272), new Rectangle(1664, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);       // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(2826 - ruinsX, 451), new Rectangle(ruinsFrame_S * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);      // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(2938 - ruinsX, 458), new Rectangle(ruinsFrame_T * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(2906 - ruinsX, 474), new Rectangle(ruinsFrame_U * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(2867 - ruinsX, 490), new Rectangle(ruinsFrame_V * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(2931 - ruinsX, 499), new Rectangle(ruinsFrame_W * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(2835 - ruinsX, 506), new Rectangle(ruinsFrame_X * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);   // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(2890 - ruinsX, 538), new Rectangle(ruinsFrame_Y * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);   // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(2922 - ruinsX, 554), new Rectangle(ruinsFrame_Z * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);   // OK
+                spriteBatch.Draw(gfxRuins, new Vector2(2304 - ruinsX, 272), new Rectangle(1408, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins, new Vector2(2560 - ruinsX, 272), new Rectangle(1536, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins, new Vector2(2816 - ruinsX, 272), new Rectangle(1664, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(2826 - ruinsX, 451), new Rectangle(ruinsFrame_S * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(2938 - ruinsX, 458), new Rectangle(ruinsFrame_T * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(2906 - ruinsX, 474), new Rectangle(ruinsFrame_U * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(2867 - ruinsX, 490), new Rectangle(ruinsFrame_V * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(2931 - ruinsX, 499), new Rectangle(ruinsFrame_W * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(2835 - ruinsX, 506), new Rectangle(ruinsFrame_X * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(2890 - ruinsX, 538), new Rectangle(ruinsFrame_Y * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(2922 - ruinsX, 554), new Rectangle(ruinsFrame_Z * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
 
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(1395 - ruinsX, 403), new Rectangle(ruinsFrame_AA * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(1363 - ruinsX, 410), new Rectangle(ruinsFrame_AB * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(1459 - ruinsX, 419), new Rectangle(ruinsFrame_AC * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(1354 - ruinsX, 426), new Rectangle(ruinsFrame_AD * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(1379 - ruinsX, 435), new Rectangle(ruinsFrame_AE * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(1347 - ruinsX, 451), new Rectangle(ruinsFrame_AF * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(1386 - ruinsX, 467), new Rectangle(ruinsFrame_AG * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(1395 - ruinsX, 403), new Rectangle(ruinsFrame_AA * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(1363 - ruinsX, 410), new Rectangle(ruinsFrame_AB * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(1459 - ruinsX, 419), new Rectangle(ruinsFrame_AC * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(1354 - ruinsX, 426), new Rectangle(ruinsFrame_AD * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(1379 - ruinsX, 435), new Rectangle(ruinsFrame_AE * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(1347 - ruinsX, 451), new Rectangle(ruinsFrame_AF * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(1386 - ruinsX, 467), new Rectangle(ruinsFrame_AG * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
 
-                spriteBatch.Draw(gfxRuins, new Vector2(3008 - ruinsX, 272), new Rectangle(1792, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);          // OK
-                spriteBatch.Draw(gfxRuins, new Vector2(3264 - ruinsX, 272), new Rectangle(1920, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);         // OK
-                spriteBatch.Draw(gfxRuins, new Vector2(3520 - ruinsX, 272), new Rectangle(0, 448, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);           // OK
-                spriteBatch.Draw(gfxRuins_Coward, new Vector2(3580 - ruinsX, 259), new Rectangle(ruinsFrame_M * 14, 0, 14, 13), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);         // OK
+                spriteBatch.Draw(gfxRuins, new Vector2(3008 - ruinsX, 272), new Rectangle(1792, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins, new Vector2(3264 - ruinsX, 272), new Rectangle(1920, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins, new Vector2(3520 - ruinsX, 272), new Rectangle(0, 448, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins_Coward, new Vector2(3580 - ruinsX, 259), new Rectangle(ruinsFrame_M * 14, 0, 14, 13), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
 
-                spriteBatch.Draw(gfxRuins, new Vector2(3712 - ruinsX, 272), new Rectangle(128, 448, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);          // OK
-                spriteBatch.Draw(gfxRuins, new Vector2(3904 - ruinsX, 272), new Rectangle(0, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);            // OK
-                spriteBatch.Draw(gfxRuins, new Vector2(4096 - ruinsX, 272), new Rectangle(128, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);          // OK
-                spriteBatch.Draw(gfxRuins, new Vector2(4352 - ruinsX, 272), new Rectangle(256, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);          // OK
-                spriteBatch.Draw(gfxRuins, new Vector2(4544 - ruinsX, 272), new Rectangle(384, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);          // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4563 - ruinsX, 282), new Rectangle(ruinsFrame_A * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4650 - ruinsX, 282), new Rectangle(ruinsFrame_B * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4570 - ruinsX, 291), new Rectangle(ruinsFrame_C * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4602 - ruinsX, 291), new Rectangle(ruinsFrame_D * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4611 - ruinsX, 291), new Rectangle(ruinsFrame_E * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4570 - ruinsX, 298), new Rectangle(ruinsFrame_F * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4602 - ruinsX, 298), new Rectangle(ruinsFrame_G * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4611 - ruinsX, 298), new Rectangle(ruinsFrame_H * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4618 - ruinsX, 298), new Rectangle(ruinsFrame_I * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4602 - ruinsX, 307), new Rectangle(ruinsFrame_J * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4643 - ruinsX, 307), new Rectangle(ruinsFrame_K * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4618 - ruinsX, 330), new Rectangle(ruinsFrame_L * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4595 - ruinsX, 339), new Rectangle(ruinsFrame_N * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4650 - ruinsX, 339), new Rectangle(ruinsFrame_O * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4611 - ruinsX, 362), new Rectangle(ruinsFrame_P * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4666 - ruinsX, 378), new Rectangle(ruinsFrame_Q * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
-                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4586 - ruinsX, 394), new Rectangle(ruinsFrame_R * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);     // OK
+                spriteBatch.Draw(gfxRuins, new Vector2(3712 - ruinsX, 272), new Rectangle(128, 448, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins, new Vector2(3904 - ruinsX, 272), new Rectangle(0, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins, new Vector2(4096 - ruinsX, 272), new Rectangle(128, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins, new Vector2(4352 - ruinsX, 272), new Rectangle(256, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins, new Vector2(4544 - ruinsX, 272), new Rectangle(384, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4563 - ruinsX, 282), new Rectangle(ruinsFrame_A * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4650 - ruinsX, 282), new Rectangle(ruinsFrame_B * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4570 - ruinsX, 291), new Rectangle(ruinsFrame_C * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4602 - ruinsX, 291), new Rectangle(ruinsFrame_D * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4611 - ruinsX, 291), new Rectangle(ruinsFrame_E * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4570 - ruinsX, 298), new Rectangle(ruinsFrame_F * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4602 - ruinsX, 298), new Rectangle(ruinsFrame_G * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4611 - ruinsX, 298), new Rectangle(ruinsFrame_H * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4618 - ruinsX, 298), new Rectangle(ruinsFrame_I * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4602 - ruinsX, 307), new Rectangle(ruinsFrame_J * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4643 - ruinsX, 307), new Rectangle(ruinsFrame_K * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4618 - ruinsX, 330), new Rectangle(ruinsFrame_L * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4595 - ruinsX, 339), new Rectangle(ruinsFrame_N * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4650 - ruinsX, 339), new Rectangle(ruinsFrame_O * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4611 - ruinsX, 362), new Rectangle(ruinsFrame_P * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4666 - ruinsX, 378), new Rectangle(ruinsFrame_Q * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
+                spriteBatch.Draw(gfxRuins_Flame, new Vector2(4586 - ruinsX, 394), new Rectangle(ruinsFrame_R * 3, 0, 3, 3), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.2f);
 
-                spriteBatch.Draw(gfxRuins, new Vector2(4800 - ruinsX, 272), new Rectangle(512, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);         // OK
-                spriteBatch.Draw(gfxRuins, new Vector2(4992 - ruinsX, 272), new Rectangle(640, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);         // OK
+                spriteBatch.Draw(gfxRuins, new Vector2(4800 - ruinsX, 272), new Rectangle(512, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
+                spriteBatch.Draw(gfxRuins, new Vector2(4992 - ruinsX, 272), new Rectangle(640, 0, 128, 448), new Color(255, 255, 255, (int)titleAlpha), 0f, Vector2.Zero, 1f, SpriteEffects.None, 0.1f);
             }
 
             // With solidToggle false the title, the three rows and the saucer are skipped. The
@@ -729,8 +729,7 @@ namespace Invasion_One
 
             #region Flames
 
-            // A flameAlpha of zero or below skips the overlay entirely. Above zero it drops the
-            // fraction, like titleAlpha.
+            // A flameAlpha of zero skips the overlay entirely.
             if(flameAlpha > 0)
             {
                 // The overlay draws every element in its flame column at depth 1. It does not

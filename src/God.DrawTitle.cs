@@ -24,8 +24,7 @@ namespace Invasion_One
             // invisibly.
             if (titlePhase == "Start" || titlePhase == "Display")
             {
-                // titleAlpha is truncated to int for each Color below. Keep it in the 0 to 255
-                // range the byte channels expect.
+                // titleAlpha is the alpha of each Color below.
                 if (titleAlpha > 0)
                 {
                     // DRAW: title background (overlay)
